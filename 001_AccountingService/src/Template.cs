@@ -11,7 +11,6 @@ using System.IO;
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
-using Reports;
 using System.Management;
 using System.ServiceModel;
 using AccountingService.Services;

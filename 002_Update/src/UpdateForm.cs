@@ -9,7 +9,7 @@ namespace Update
 {
     public partial class UpdateForm : Form
     {
-        private string pathURL = "http://www.updates.example/update/AccINserv/";
+        private string pathURL = Properties.Settings.Default.updateURL;
         private string pathUPD = (Application.StartupPath + @"\UPDATE\");
         private string pathINS = (Application.StartupPath + @"\");
 
@@ -81,6 +81,7 @@ namespace Update
                     sw.WriteLine(dts.ToShortDateString());
                     sw.Close();
                     f.Close();
+                    i.Refresh(); // Mono keeps the "missing" state read by i.Exists and would throw here
                     i.Attributes = FileAttributes.Hidden;
                     flg = true;
                 }
@@ -95,7 +96,7 @@ namespace Update
                 else
                 {
                     Process p = new Process();
-                    p.StartInfo.FileName = Application.StartupPath + @"\AccINserv.exe";
+                    p.StartInfo.FileName = Path.Combine(Application.StartupPath, "AccINserv.exe");
                     p.Start();
                     Dispose();
                 }
@@ -162,7 +163,7 @@ namespace Update
                 sw.WriteLine(dts.ToShortDateString());
                 sw.Close();
                 Process p = new Process();
-                p.StartInfo.FileName = Application.StartupPath + @"\AccINserv.exe";
+                p.StartInfo.FileName = Path.Combine(Application.StartupPath, "AccINserv.exe");
                 p.Start();
                 Dispose();
             }

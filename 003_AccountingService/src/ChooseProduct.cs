@@ -63,8 +63,8 @@ namespace AccountingService
             this.lbProduct.Size = new Size(66, 14);
             this.lbProduct.TabIndex = 3;
             this.lbProduct.Text = "Материал:";
-            this.cbxProduct.DataSource = (object)this.ds;
-            this.cbxProduct.DisplayMember = "SVOISTVAPRODUCT.TITLE";
+            this.cbxProduct.DataSource = (object)this.SVOISTVAPRODUCT;
+            this.cbxProduct.DisplayMember = "TITLE";
             this.cbxProduct.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbxProduct.Font = new Font("Tahoma", 10f);
             this.cbxProduct.FormattingEnabled = true;
@@ -72,7 +72,7 @@ namespace AccountingService
             this.cbxProduct.Name = "cbxProduct";
             this.cbxProduct.Size = new Size(302, 24);
             this.cbxProduct.TabIndex = 0;
-            this.cbxProduct.ValueMember = "SVOISTVAPRODUCT.SVOISTVAPRODUCT_ID";
+            this.cbxProduct.ValueMember = "SVOISTVAPRODUCT_ID";
             this.ds.DataSetName = "NewDataSet";
             this.ds.Tables.AddRange(new DataTable[1]
             {

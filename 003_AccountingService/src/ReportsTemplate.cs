@@ -230,7 +230,7 @@ namespace AccountingService
 		public void VedDetail(DateTime dtThis, object org, object postavshik, object orgnm)
 		{
 			table.Clear();
-            post.Clear();
+            this.post.Clear();
 
 			SqlCeDataAdapter da = new SqlCeDataAdapter(
 				"SELECT p.DT, (pos.TITLE) AS POSTNM, pr.KOD, (pr.TITLE) AS PRODNM, (e.TITLE) AS EDIZMNM, SUM(pp.KOL) AS KOL, SUM(pp.SUMMA) AS SUMMA" +

@@ -1,0 +1,22 @@
+#!/usr/bin/env bash
+# Builds the solution and runs every test under Mono in a virtual display, with the
+# stand-in program-registry web service (stubs/ProgramWS) running on this machine.
+set -eu
+cd "$(dirname "$0")/.."
+need=""
+command -v mono >/dev/null || need="$need mono-complete"
+command -v xvfb-run >/dev/null || need="$need xvfb xauth"
+command -v sqlite3 >/dev/null || need="$need sqlite3"
+if [ -n "$need" ]; then
+  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
+fi
+dotnet build AccountingService.sln -nologo -v q -clp:ErrorsOnly
+export MONO_IOMAP=all
+export PROGRAMWS_LOG="$PWD/tests/bin/Debug/ProgramWS.log"
+rm -f "$PROGRAMWS_LOG"
+mono stubs/ProgramWS/bin/Debug/ProgramWS.exe > /dev/null 2>&1 &
+ws=$!
+trap 'kill $ws 2>/dev/null || true' EXIT
+sleep 2
+runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/Tests.dll -parallel none -noshadow "$@"
