@@ -116,6 +116,14 @@ namespace AccountingService.Tests
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
 
+        /// <summary>Types into a bound control and leaves it, so its bindings write the value.</summary>
+        public static void Type(object owner, string name, string text)
+        {
+            Control c = Get<Control>(owner, name);
+            c.Text = text;
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
         public static void Click(object owner, string handler)
         {
             Call(owner, handler, owner, EventArgs.Empty);

@@ -31,6 +31,8 @@ namespace AccountingService
             this.txtPassword = new System.Windows.Forms.TextBox();
             this.butOk = new System.Windows.Forms.Button();
             this.butCancel = new System.Windows.Forms.Button();
+            this.butAddUser = new System.Windows.Forms.Button();
+            this.butServer = new System.Windows.Forms.Button();
             this.serviceDataSet = new AccountingService.ServiceDataSet();
             this.uSERSTableAdapter = new AccountingService.ServiceDataSetTableAdapters.USERSTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.serviceDataSet)).BeginInit();
@@ -83,6 +85,24 @@ namespace AccountingService
             this.butCancel.TabIndex = 3;
             this.butCancel.Text = "Отмена";
             // 
+            // butAddUser
+            // 
+            this.butAddUser.Location = new System.Drawing.Point(12, 104);
+            this.butAddUser.Name = "butAddUser";
+            this.butAddUser.Size = new System.Drawing.Size(120, 23);
+            this.butAddUser.TabIndex = 4;
+            this.butAddUser.Text = "Новый пользователь";
+            this.butAddUser.Click += new System.EventHandler(this.butAddUser_Click);
+            // 
+            // butServer
+            // 
+            this.butServer.Location = new System.Drawing.Point(140, 104);
+            this.butServer.Name = "butServer";
+            this.butServer.Size = new System.Drawing.Size(120, 23);
+            this.butServer.TabIndex = 5;
+            this.butServer.Text = "Настройка подключения";
+            this.butServer.Click += new System.EventHandler(this.butServer_Click);
+            // 
             // serviceDataSet
             // 
             this.serviceDataSet.DataSetName = "ServiceDataSet";
@@ -96,13 +116,15 @@ namespace AccountingService
             // 
             this.AcceptButton = this.butOk;
             this.CancelButton = this.butCancel;
-            this.ClientSize = new System.Drawing.Size(274, 105);
+            this.ClientSize = new System.Drawing.Size(274, 139);
             this.Controls.Add(this.lbLogin);
             this.Controls.Add(this.lbPassword);
             this.Controls.Add(this.txtLogin);
             this.Controls.Add(this.txtPassword);
             this.Controls.Add(this.butOk);
             this.Controls.Add(this.butCancel);
+            this.Controls.Add(this.butAddUser);
+            this.Controls.Add(this.butServer);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -123,6 +145,8 @@ namespace AccountingService
         private System.Windows.Forms.TextBox txtPassword;
         private System.Windows.Forms.Button butOk;
         private System.Windows.Forms.Button butCancel;
+        private System.Windows.Forms.Button butAddUser;
+        private System.Windows.Forms.Button butServer;
         private ServiceDataSet serviceDataSet;
         private ServiceDataSetTableAdapters.USERSTableAdapter uSERSTableAdapter;
     }

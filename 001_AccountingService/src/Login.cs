@@ -30,5 +30,22 @@ namespace AccountingService
             txtPassword.BackColor = System.Drawing.Color.Yellow;
             MessageBox.Show("Неверный логин или пароль!", "Внимание!");
         }
+
+        private void butAddUser_Click(object sender, EventArgs e)
+        {
+            using (EditUser edituser = new EditUser(null))
+            {
+                if (edituser.ShowDialog() == DialogResult.OK)
+                    this.uSERSTableAdapter.Fill(this.serviceDataSet.USERS);
+            }
+        }
+
+        private void butServer_Click(object sender, EventArgs e)
+        {
+            using (AddServer addserver = new AddServer())
+            {
+                addserver.ShowDialog();
+            }
+        }
     }
 }

@@ -3,7 +3,8 @@ namespace AccountingService.ServiceDataSetTableAdapters {
     
     /// <summary>
     ///Builds a table adapter's table mapping and its insert, update and delete commands from
-    ///the table's key and column list, as the generated adapters write them one by one.
+    ///the table's key and column list, as the generated adapters write them one by one; runs the
+    ///adapters' scalar and update queries (GetID…, CheckKontract, UpdateCen…) as the generated code does.
     ///</summary>
     internal static class TableAdapterCommands {
         
@@ -35,6 +36,37 @@ namespace AccountingService.ServiceDataSetTableAdapters {
                 AddParameter(adapter.UpdateCommand, "@" + columns[i], columns[i], global::System.Data.DataRowVersion.Current);
             }
             AddParameter(adapter.UpdateCommand, "@Original_" + key, key, global::System.Data.DataRowVersion.Original);
+        }
+        
+        /// <summary>
+        ///Runs a table adapter's scalar query as the generated adapters do: on the command's connection, opened for
+        ///the call when it is closed; null when the query gives no value.
+        ///</summary>
+        internal static object Scalar(global::System.Data.SqlServerCe.SqlCeCommand command) {
+            object returnValue = Execute(command, true);
+            return ((returnValue == null) || (returnValue.GetType() == typeof(global::System.DBNull))) ? null : returnValue;
+        }
+        
+        /// <summary>
+        ///Runs a table adapter's update query the same way; the number of rows it changed.
+        ///</summary>
+        internal static int NonQuery(global::System.Data.SqlServerCe.SqlCeCommand command) {
+            return ((int)(Execute(command, false)));
+        }
+        
+        private static object Execute(global::System.Data.SqlServerCe.SqlCeCommand command, bool scalar) {
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return scalar ? command.ExecuteScalar() : command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
         }
         
         private static void AddParameter(global::System.Data.SqlServerCe.SqlCeCommand command, string name, string sourceColumn, global::System.Data.DataRowVersion version) {
