@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 
-using Reports;
 
 
 namespace AccountingService

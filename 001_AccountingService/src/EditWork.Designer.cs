@@ -1,0 +1,181 @@
+namespace AccountingService
+{
+    partial class EditWork
+    {
+        /// <summary>
+        /// Обязательная переменная конструктора.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Освободить все используемые ресурсы.
+        /// </summary>
+        /// <param name="disposing">истинно, если управляемый ресурс должен быть удален; иначе ложно.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Код, автоматически созданный конструктором форм
+
+        /// <summary>
+        /// Требуемый метод для поддержки конструктора — не изменяйте 
+        /// содержимое этого метода с помощью редактора кода.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Label tITLELabel;
+            System.Windows.Forms.Label cENLabel;
+            this.Cancel = new System.Windows.Forms.Button();
+            this.butOk = new System.Windows.Forms.Button();
+            this.gbSettings = new System.Windows.Forms.GroupBox();
+            this.tITLETextBox = new System.Windows.Forms.TextBox();
+            this.cENNumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.wORKBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.serviceDataSet = new AccountingService.ServiceDataSet();
+            this.wORKTableAdapter = new AccountingService.ServiceDataSetTableAdapters.WORKTableAdapter();
+            this.tableAdapterManager = new AccountingService.ServiceDataSetTableAdapters.TableAdapterManager();
+            tITLELabel = new System.Windows.Forms.Label();
+            cENLabel = new System.Windows.Forms.Label();
+            this.gbSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cENNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wORKBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serviceDataSet)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tITLELabel
+            // 
+            tITLELabel.AutoSize = true;
+            tITLELabel.Location = new System.Drawing.Point(12, 30);
+            tITLELabel.Text = "Наименование:";
+            // 
+            // cENLabel
+            // 
+            cENLabel.AutoSize = true;
+            cENLabel.Location = new System.Drawing.Point(12, 60);
+            cENLabel.Text = "Цена:";
+            // 
+            // Cancel
+            // 
+            this.Cancel.BackColor = System.Drawing.Color.White;
+            this.Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Cancel.Image = global::AccountingService.Properties.Resources.cancel;
+            this.Cancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Cancel.Location = new System.Drawing.Point(274, 100);
+            this.Cancel.Name = "Cancel";
+            this.Cancel.Size = new System.Drawing.Size(140, 30);
+            this.Cancel.TabIndex = 2;
+            this.Cancel.Text = "Отмена";
+            this.Cancel.UseVisualStyleBackColor = false;
+            // 
+            // butOk
+            // 
+            this.butOk.BackColor = System.Drawing.Color.White;
+            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.butOk.Image = global::AccountingService.Properties.Resources.ok;
+            this.butOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.butOk.Location = new System.Drawing.Point(6, 100);
+            this.butOk.Name = "butOk";
+            this.butOk.Size = new System.Drawing.Size(140, 30);
+            this.butOk.TabIndex = 1;
+            this.butOk.Text = "Сохранить";
+            this.butOk.UseVisualStyleBackColor = false;
+            this.butOk.Click += new System.EventHandler(this.butOk_Click);
+            // 
+            // gbSettings
+            // 
+            this.gbSettings.Controls.Add(tITLELabel);
+            this.gbSettings.Controls.Add(this.tITLETextBox);
+            this.gbSettings.Controls.Add(cENLabel);
+            this.gbSettings.Controls.Add(this.cENNumericUpDown);
+            this.gbSettings.ForeColor = System.Drawing.Color.DarkBlue;
+            this.gbSettings.Name = "gbSettings";
+            this.gbSettings.Size = new System.Drawing.Size(420, 96);
+            this.gbSettings.TabIndex = 0;
+            this.gbSettings.TabStop = false;
+            this.gbSettings.Text = "Карточка работы";
+            // 
+            // tITLETextBox
+            // 
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.wORKBindingSource, "TITLE", true));
+            this.tITLETextBox.Location = new System.Drawing.Point(120, 26);
+            this.tITLETextBox.MaxLength = 100;
+            this.tITLETextBox.Name = "tITLETextBox";
+            this.tITLETextBox.Size = new System.Drawing.Size(280, 22);
+            this.tITLETextBox.TabIndex = 0;
+            // 
+            // cENNumericUpDown
+            // 
+            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.wORKBindingSource, "CEN", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, 0m));
+            this.cENNumericUpDown.DecimalPlaces = 2;
+            this.cENNumericUpDown.Location = new System.Drawing.Point(120, 56);
+            this.cENNumericUpDown.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.cENNumericUpDown.Name = "cENNumericUpDown";
+            this.cENNumericUpDown.Size = new System.Drawing.Size(140, 22);
+            this.cENNumericUpDown.TabIndex = 1;
+            this.cENNumericUpDown.ThousandsSeparator = true;
+            // 
+            // wORKBindingSource
+            // 
+            this.wORKBindingSource.DataMember = "WORK";
+            this.wORKBindingSource.DataSource = this.serviceDataSet;
+            // 
+            // serviceDataSet
+            // 
+            this.serviceDataSet.DataSetName = "serviceDataSet";
+            // 
+            // tableAdapterManager
+            // 
+            this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
+            this.tableAdapterManager.WORKTableAdapter = this.wORKTableAdapter;
+            // 
+            // EditWork
+            // 
+            this.AcceptButton = this.butOk;
+            this.BackColor = System.Drawing.Color.AliceBlue;
+            this.CancelButton = this.Cancel;
+            this.ClientSize = new System.Drawing.Size(420, 134);
+            this.Controls.Add(this.gbSettings);
+            this.Controls.Add(this.butOk);
+            this.Controls.Add(this.Cancel);
+            this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.Name = "EditWork";
+            this.ShowIcon = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Работа";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditWork_FormClosing);
+            this.Load += new System.EventHandler(this.EditWork_Load);
+            this.gbSettings.ResumeLayout(false);
+            this.gbSettings.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cENNumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wORKBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.serviceDataSet)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button Cancel;
+        private System.Windows.Forms.Button butOk;
+        private System.Windows.Forms.GroupBox gbSettings;
+        private System.Windows.Forms.TextBox tITLETextBox;
+        private System.Windows.Forms.NumericUpDown cENNumericUpDown;
+        private System.Windows.Forms.BindingSource wORKBindingSource;
+        private ServiceDataSetTableAdapters.WORKTableAdapter wORKTableAdapter;
+        private ServiceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
+        private ServiceDataSet serviceDataSet;
+
+    }
+}
