@@ -14,9 +14,10 @@ dotnet build AccountingService.sln -nologo -v q -clp:ErrorsOnly
 export MONO_IOMAP=all
 export PROGRAMWS_LOG="$PWD/tests/bin/Debug/ProgramWS.log"
 rm -f "$PROGRAMWS_LOG"
-mono stubs/ProgramWS/bin/Debug/ProgramWS.exe > /dev/null 2>&1 &
+wsout=$(mktemp)
+mono stubs/ProgramWS/bin/Debug/ProgramWS.exe > "$wsout" 2>&1 &
 ws=$!
-trap 'kill $ws 2>/dev/null || true' EXIT
-sleep 2
+trap 'kill $ws 2>/dev/null || true; rm -f "$wsout"' EXIT
+for i in $(seq 60); do grep -q ready "$wsout" && break; sleep 0.5; done
 runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/Tests.dll -parallel none -noshadow "$@"
