@@ -578,7 +578,6 @@ namespace AccountingService
             this.dgTemplateper.AllowUserToResizeColumns = false;
             this.dgTemplateper.AllowUserToResizeRows = false;
             this.dgTemplateper.AutoGenerateColumns = false;
-            this.dgTemplateper.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgTemplateper.BackgroundColor = System.Drawing.Color.LightGray;
             this.dgTemplateper.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             headerCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -598,6 +597,7 @@ namespace AccountingService
             this.cOUNTDataGridViewTextBoxColumn,
             this.nUMDataGridViewTextBoxColumn,
             this.nOMERDataGridViewTextBoxColumn});
+            this.dgTemplateper.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgTemplateper.DataSource = this.tEMPLATEPERBindingSource;
             defaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             defaultCellStyle.BackColor = System.Drawing.Color.Azure;
@@ -631,9 +631,8 @@ namespace AccountingService
             // 
             // tEMPLATEPERBindingSource
             // 
-            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
             this.tEMPLATEPERBindingSource.DataSource = this.oRDERPERBindingSource;
-            this.tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
+            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
             // 
             // pnlUpWork
             // 

@@ -44,7 +44,11 @@ namespace AccountingService
                     ServiceDataSet.ORDERPERRow row = serviceDataSet.ORDERPER.NewORDERPERRow();
                     serviceDataSet.ORDERPER.AddORDERPERRow(row);
                     oRDERPERBindingSource.MoveLast();
+                    // Mono does not announce the first row of an empty list as current: rebind its lines here.
+                    oRDERPERBindingSource.ResetBindings(false);
                 }
+                // Set here, not in the designer: Mono sorts a relation's list only once its parent row is current.
+                tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
             }
             catch (Exception ex)
             {

@@ -59,6 +59,8 @@ namespace AccountingService
             this.pODRAZDTableAdapter = new AccountingService.ServiceDataSetTableAdapters.PODRAZDTableAdapter();
             this.sVOISTVAPRODUCTTableAdapter = new AccountingService.ServiceDataSetTableAdapters.SVOISTVAPRODUCTTableAdapter();
             this.wORKTableAdapter = new AccountingService.ServiceDataSetTableAdapters.WORKTableAdapter();
+            this.pRODUCTTableAdapter = new AccountingService.ServiceDataSetTableAdapters.PRODUCTTableAdapter();
+            this.eDIZMTableAdapter = new AccountingService.ServiceDataSetTableAdapters.EDIZMTableAdapter();
             this.tableAdapterManager = new AccountingService.ServiceDataSetTableAdapters.TableAdapterManager();
             lbPodrazd = new System.Windows.Forms.Label();
             tITLELabel = new System.Windows.Forms.Label();
@@ -384,10 +386,10 @@ namespace AccountingService
             // 
             this.tEMPLATEBindingSource.DataMember = "TEMPLATE";
             this.tEMPLATEBindingSource.DataSource = this.serviceDataSet;
-            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
             this.tEMPLATEPRODUCTBindingSource.DataSource = this.tEMPLATEBindingSource;
-            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
+            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
             this.tEMPLATEWORKBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
             this.pODRAZDBindingSource.DataMember = "PODRAZD";
             this.pODRAZDBindingSource.DataSource = this.serviceDataSet;
             this.sVOISTVAPRODUCTBindingSource.DataMember = "SVOISTVAPRODUCT";
@@ -403,6 +405,8 @@ namespace AccountingService
             this.pODRAZDTableAdapter.ClearBeforeFill = true;
             this.sVOISTVAPRODUCTTableAdapter.ClearBeforeFill = true;
             this.wORKTableAdapter.ClearBeforeFill = true;
+            this.pRODUCTTableAdapter.ClearBeforeFill = true;
+            this.eDIZMTableAdapter.ClearBeforeFill = true;
             // 
             // tableAdapterManager
             // 
@@ -486,6 +490,8 @@ namespace AccountingService
         private AccountingService.ServiceDataSetTableAdapters.PODRAZDTableAdapter pODRAZDTableAdapter;
         private AccountingService.ServiceDataSetTableAdapters.SVOISTVAPRODUCTTableAdapter sVOISTVAPRODUCTTableAdapter;
         private AccountingService.ServiceDataSetTableAdapters.WORKTableAdapter wORKTableAdapter;
+        private AccountingService.ServiceDataSetTableAdapters.PRODUCTTableAdapter pRODUCTTableAdapter;
+        private AccountingService.ServiceDataSetTableAdapters.EDIZMTableAdapter eDIZMTableAdapter;
         private AccountingService.ServiceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
     }
 }

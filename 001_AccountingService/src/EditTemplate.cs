@@ -29,7 +29,10 @@ namespace AccountingService
         {
             try
             {
+                // Products and units first: the dataset's relations check the material list against them.
                 pODRAZDTableAdapter.Fill(serviceDataSet.PODRAZD);
+                pRODUCTTableAdapter.Fill(serviceDataSet.PRODUCT);
+                eDIZMTableAdapter.Fill(serviceDataSet.EDIZM);
                 sVOISTVAPRODUCTTableAdapter.Fill(serviceDataSet.SVOISTVAPRODUCT);
                 wORKTableAdapter.Fill(serviceDataSet.WORK);
                 // TEMPLATE first, so that the lines find their parent; only this template's lines.
@@ -45,6 +48,9 @@ namespace AccountingService
                     ServiceDataSet.TEMPLATERow row = serviceDataSet.TEMPLATE.NewTEMPLATERow();
                     serviceDataSet.TEMPLATE.AddTEMPLATERow(row);
                     tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", row.TEMPLATE_ID);
+                    // Mono announces no current row when the first row of a list becomes current, so the
+                    // material and work lists would not follow the new template: announce it again.
+                    tEMPLATEBindingSource.ResetBindings(false);
                     cbxPodrazd.SelectedIndex = -1;
                 }
             }

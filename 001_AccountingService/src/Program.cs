@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 namespace AccountingService
@@ -17,9 +19,43 @@ namespace AccountingService
             if (!temp.CheckProgram())
                 return;
             temp.updateProgram();
-            using (Login login = new Login())
+            // The login sets Properties.Settings.Default.user, which WorkPanel reads when it is
+            // created; WorkPanel's DialogResult says how it was left: OK = change user (log in
+            // again), Retry = update the program, anything else = exit.
+            while (true)
             {
-                login.ShowDialog();
+                using (Login login = new Login())
+                {
+                    if (login.ShowDialog() != DialogResult.OK)
+                        return;
+                }
+                DialogResult result;
+                using (WorkPanel wp = new WorkPanel())
+                {
+                    result = wp.ShowDialog();
+                }
+                if (result == DialogResult.OK)
+                    continue;
+                if (result == DialogResult.Retry)
+                    StartUpdate();
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Starts Update.exe beside the program; it downloads the new version and starts the
+        /// program again, so this one ends.
+        /// </summary>
+        static void StartUpdate()
+        {
+            string update = Path.Combine(Application.StartupPath, "Update.exe");
+            try
+            {
+                Process.Start(new ProcessStartInfo(update) { WorkingDirectory = Application.StartupPath, UseShellExecute = false });
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Не удалось запустить обновление программы:\r\n" + update + "\r\n" + ex.Message, "Внимание!");
             }
         }
     }

@@ -312,6 +312,9 @@ namespace AccountingService
                 drv["DATE_END"] = item.EndDate;
                 drv["COMMENT"] = item.Text;
                 drv["USER_ID"] = user;
+                // The new row itself is committed: Mono's BindingSource.AddNew leaves Position on
+                // the old current row, so tasks.EndEdit alone would not add it to TASKS.
+                drv.EndEdit();
                 tasks.EndEdit();
             }
         }

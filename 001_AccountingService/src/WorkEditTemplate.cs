@@ -272,8 +272,8 @@ namespace AccountingService {
 			// 
 			// rASHODBindingSource
 			// 
-			this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
 			this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
+			this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
 			// 
 			// oRDERBindingSource
 			// 
@@ -441,8 +441,8 @@ namespace AccountingService {
 			// 
 			// rASHODPRODUCTBindingSource
 			// 
-			this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
 			this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+			this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
 			// 
 			// sVOISTVAPRODUCTBindingSource
 			// 
@@ -498,7 +498,6 @@ namespace AccountingService {
 			this.dgWork.AllowUserToResizeColumns = false;
 			this.dgWork.AllowUserToResizeRows = false;
 			this.dgWork.AutoGenerateColumns = false;
-			this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.dgWork.BackgroundColor = System.Drawing.Color.AliceBlue;
 			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -516,6 +515,7 @@ namespace AccountingService {
             this.kOLDataGridViewNumericBoxColumn,
             this.cENDataGridViewNumericBoxColumn,
             this.sUMMADataGridViewNumericBoxColumn});
+			this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.dgWork.DataSource = this.rASHODWORKBindingSource;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
@@ -544,8 +544,8 @@ namespace AccountingService {
 			// 
 			// rASHODWORKBindingSource
 			// 
-			this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
 			this.rASHODWORKBindingSource.DataSource = this.rASHODBindingSource;
+			this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
 			// 
 			// gbProduct
 			// 
@@ -565,7 +565,6 @@ namespace AccountingService {
 			this.dgRashodproduct.AllowUserToResizeColumns = false;
 			this.dgRashodproduct.AllowUserToResizeRows = false;
 			this.dgRashodproduct.AutoGenerateColumns = false;
-			this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.dgRashodproduct.BackgroundColor = System.Drawing.Color.AliceBlue;
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
@@ -582,6 +581,7 @@ namespace AccountingService {
             this.sVOISTVAPRODUCTIDDataGridViewComboBoxColumn,
             this.kOLDataGridViewTextBoxColumn,
             this.kOLFDataGridViewTextBoxColumn});
+			this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.dgRashodproduct.DataSource = this.rASHODPRODUCTBindingSource;
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle4.BackColor = System.Drawing.Color.AliceBlue;

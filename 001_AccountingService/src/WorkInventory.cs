@@ -48,6 +48,10 @@ namespace AccountingService
                     // Making the new row current raises CurrentChanged, which fills its date and
                     // author.
                     iNVENTORYBindingSource.MoveLast();
+                    // Mono does not announce the first row of an empty list as current: give the new row
+                    // its defaults and rebind its lines here (on a second announcement both change nothing).
+                    iNVENTORYBindingSource_CurrentChanged(this, EventArgs.Empty);
+                    iNVENTORYBindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -157,6 +161,9 @@ namespace AccountingService
                 butAddOrg.Enabled = false;
                 dgInventory.BackgroundColor = Color.AliceBlue;
                 dgInventory.Enabled = true;
+                // Writes the chosen organisation into the row first: Mono does not, and the reset
+                // would put the row's empty value back into the box before the balances are read.
+                ValidateChildren(ValidationConstraints.None);
                 iNVENTORYBindingSource.ResetBindings(true);
                 // Lines are prefilled only when the current inventory has none, so reopening an
                 // existing inventory keeps its lines.

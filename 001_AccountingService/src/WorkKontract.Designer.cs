@@ -387,15 +387,14 @@ namespace AccountingService
             // 
             // kONTRACTPRODUCTBindingSource
             // 
-            this.kONTRACTPRODUCTBindingSource.DataMember = "FK_KONTRACTPRODUCT_KONTRACT";
             this.kONTRACTPRODUCTBindingSource.DataSource = this.kONTRACTBindingSource;
+            this.kONTRACTPRODUCTBindingSource.DataMember = "FK_KONTRACTPRODUCT_KONTRACT";
             // 
             // dgKontract
             // 
             this.dgKontract.AllowUserToResizeColumns = false;
             this.dgKontract.AllowUserToResizeRows = false;
             this.dgKontract.AutoGenerateColumns = false;
-            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -413,6 +412,7 @@ namespace AccountingService
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.DataSource = this.kONTRACTPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;

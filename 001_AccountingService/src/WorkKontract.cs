@@ -59,6 +59,10 @@ namespace AccountingService
                     // The blank row becomes current, and CurrentChanged fills in its defaults.
                     serviceDataSet.KONTRACT.AddKONTRACTRow(serviceDataSet.KONTRACT.NewKONTRACTRow());
                     kONTRACTBindingSource.MoveLast();
+                    // Mono does not announce the first row of an empty list as current: give the new row
+                    // its defaults and rebind its lines here (on a second announcement both change nothing).
+                    kONTRACTBindingSource_CurrentChanged(this, EventArgs.Empty);
+                    kONTRACTBindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -77,10 +81,15 @@ namespace AccountingService
                 // Order matters. Lines without a material are dropped first, so they are not part
                 // of the total. Pending edits are then committed, so that GetChanges in SetChanges
                 // sees them as Modified.
+                // A line still being typed into the grid is only a pending new row until it is ended:
+                // end it first, or a line without a material would escape CheckChanges and be saved.
+                kONTRACTPRODUCTBindingSource.EndEdit();
                 CheckChanges();
                 GetAllSumma();
 
-                Validate();
+                // ValidateChildren, not Validate: Mono leaves Validate undone and its EndEdit does not read
+                // the controls, so the total set above in sUMMANumericUpDown would never reach the row.
+                ValidateChildren(ValidationConstraints.None);
                 kONTRACTBindingSource.EndEdit();
                 kONTRACTPRODUCTBindingSource.EndEdit();
 

@@ -70,7 +70,13 @@ namespace AccountingService
                     // then fills in its defaults if DT is still DBNull.
                     serviceDataSet.ORDER.AddORDERRow(serviceDataSet.ORDER.NewORDERRow());
                     oRDERBindingSource.MoveLast();
+                    // Mono does not announce the first row of an empty list as current: give the new row
+                    // its defaults and rebind its lines here (on a second announcement both change nothing).
+                    oRDERBindingSource_CurrentChanged(this, EventArgs.Empty);
+                    oRDERBindingSource.ResetBindings(false);
                 }
+                // Set here, not in the designer: Mono sorts a relation's list only once its parent row is current.
+                rASHODBindingSource.Sort = "TYPE_ID, NOMER";
                 // Starts with no preset set chosen, so butAddTemplateper_Click does nothing until
                 // one is picked.
                 cbxOrderper.SelectedIndex = -1;
@@ -233,7 +239,9 @@ namespace AccountingService
                     butAddClient.Enabled = false;
 
                     // Commits the chosen values into the order row before the service list is
-                    // checked.
+                    // checked. (ValidateChildren writes them: Mono's EndEdit does not read the
+                    // controls, and ResetBindings would put the row's empty values back.)
+                    ValidateChildren(ValidationConstraints.None);
                     oRDERBindingSource.EndEdit();
                     oRDERBindingSource.ResetBindings(true);
 

@@ -404,7 +404,7 @@ namespace AccountingService {
         private void loadbutOrder() {
             // The data source is detached before the columns are cleared and rebuilt, so the grid
             // does not bind to the old column set in the meantime.
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             // Any earlier filter is removed first, so the filter is built up below from nothing.
             oRDERBindingSource.RemoveFilter();
             oRDERBindingSource.Sort = "DT Desc";
@@ -456,7 +456,7 @@ namespace AccountingService {
             }
         }
         private void loadbutPrihod() {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             // The contract filter is cleared because the contract combo column in this grid reads
             // its numbers from that source, and a leftover filter would leave some contract ids
             // without a label.
@@ -509,7 +509,7 @@ namespace AccountingService {
             }
         }
         private void loadbutKontract() {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             kONTRACTBindingSource.RemoveFilter();
             kONTRACTBindingSource.Sort = "DT Desc";
             dgWork.Columns.Clear();
@@ -550,7 +550,7 @@ namespace AccountingService {
             }
         }
         private void loadbutInv() {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             iNVENTORYBindingSource.RemoveFilter();
             iNVENTORYBindingSource.Sort = "DT Desc";
             dgWork.Columns.Clear();
@@ -584,7 +584,7 @@ namespace AccountingService {
             }
         }
         private void loadbutSvtProd() {
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
             sVOISTVAPRODUCTBindingSource.RemoveFilter();
             // The product list keeps no sort between loads, so rows come back in source order.
             sVOISTVAPRODUCTBindingSource.RemoveSort();

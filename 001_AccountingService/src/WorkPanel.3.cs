@@ -11,7 +11,7 @@ namespace AccountingService
             // The grid is detached before its columns are cleared and rebuilt. It is bound again
             // only after the new column set exists, so the template filter and sort are reset
             // while no grid is showing the old layout.
-            dgSvt.DataSource = "";// сначала нужно обнулить
+            dgSvt.DataSource = null;// сначала нужно обнулить
             tEMPLATEBindingSource.RemoveFilter();// удалить фильтр
             tEMPLATEBindingSource.RemoveSort();// сбросить сортировку
             dgSvt.Columns.Clear();// сначала все колонки удалить
@@ -34,7 +34,7 @@ namespace AccountingService
 
         private void loadbutOrderper()
         {
-            dgSvt.DataSource = "";// сначала нужно обнулить
+            dgSvt.DataSource = null;// сначала нужно обнулить
             oRDERPERBindingSource.RemoveFilter();// удалить фильтр
             oRDERPERBindingSource.RemoveSort();// сбросить сортировку
             dgSvt.Columns.Clear();// сначала все колонки удалить
@@ -56,7 +56,7 @@ namespace AccountingService
 
         private void loadbutOrg()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             oRGBindingSource.RemoveFilter();// удалить фильтр
             oRGBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -74,7 +74,7 @@ namespace AccountingService
 
         private void loadbutPostavshik()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             pOSTAVSHIKBindingSource.RemoveFilter();// удалить фильтр
             pOSTAVSHIKBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -90,7 +90,7 @@ namespace AccountingService
 
         private void loadbutClient()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             cLIENTBindingSource.RemoveFilter();// удалить фильтр
             cLIENTBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -106,7 +106,7 @@ namespace AccountingService
 
         private void loadbutPodrazd()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             pODRAZDBindingSource.RemoveFilter();// удалить фильтр
             pODRAZDBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -120,7 +120,7 @@ namespace AccountingService
 
         private void loadbutType()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             tYPEBindingSource.RemoveFilter();// удалить фильтр
             tYPEBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -134,7 +134,7 @@ namespace AccountingService
 
         private void loadbutEdizm()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             eDIZMBindingSource.RemoveFilter();// удалить фильтр
             eDIZMBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -149,7 +149,7 @@ namespace AccountingService
 
         private void loadbutProduct()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             pRODUCTBindingSource.RemoveFilter();// удалить фильтр
             pRODUCTBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить
@@ -164,7 +164,7 @@ namespace AccountingService
 
         private void loadbutWork()
         {
-            dgSpr.DataSource = "";// сначала нужно обнулить
+            dgSpr.DataSource = null;// сначала нужно обнулить
             wORKBindingSource.RemoveFilter();// удалить фильтр
             wORKBindingSource.RemoveSort();// сбросить сортировку
             dgSpr.Columns.Clear();// сначала все колонки удалить

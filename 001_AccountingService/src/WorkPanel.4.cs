@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
-using AccountingService.AccessINServiceRemote;
 using System.Windows.Forms.DataVisualization.Charting;
 
 

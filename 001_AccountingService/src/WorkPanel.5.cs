@@ -15,7 +15,7 @@ namespace AccountingService
         {
             // Right-clicking selects the row under the cursor, so context-menu commands act on
             // that row and not on the previously selected one.
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
                 dgWork.Rows[e.RowIndex].Selected = true;
         }
 
@@ -24,7 +24,7 @@ namespace AccountingService
         /// </summary>
         private void dgSvt_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
                 dgSvt.Rows[e.RowIndex].Selected = true;
         }
 
@@ -33,7 +33,7 @@ namespace AccountingService
         /// </summary>
         private void dgSpr_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
                 dgSpr.Rows[e.RowIndex].Selected = true;
         }
 

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.Calendar;
-using Monitoring.Forms;
-using Reports;
 using AccountingService;
 
 namespace AccountingService
@@ -45,6 +43,78 @@ namespace AccountingService
             }
             catch (Exception ex)
             { if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) { temp.SendSupport(ex.Message, ex.StackTrace); } }
+        }
+
+        /// <summary>
+        /// "Настройка": the current user's own settings (name, login, password, e-mail) in
+        /// EditUser; the user list is read again when they are saved.
+        /// </summary>
+        private void настройкаToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (EditUser edituser = new EditUser(user))
+                {
+                    if (edituser.ShowDialog() == DialogResult.OK)
+                        this.uSERSTableAdapter.Fill(this.serviceDataSet.USERS);
+                }
+            }
+            catch (Exception ex)
+            { if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) { temp.SendSupport(ex.Message, ex.StackTrace); } }
+        }
+
+        static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// Mono's DataGridViewComboBoxCell shows the raw key (ORG_ID 2) instead of its
+        /// DisplayMember, so under Mono the lookup columns of the three lists are given the name
+        /// from their source table here; on .NET the combo cell does this itself.
+        /// </summary>
+        private void GridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (!isMono || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Value == null || e.Value is DBNull)
+                return;
+            DataGridViewComboBoxColumn column = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            BindingSource source = column == null ? null : column.DataSource as BindingSource;
+            DataView view = source == null ? null : source.List as DataView;
+            if (view == null || !view.Table.Columns.Contains(column.ValueMember) || !view.Table.Columns.Contains(column.DisplayMember))
+                return;
+            foreach (DataRow row in view.Table.Rows)
+            {
+                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && Equals(row[column.ValueMember], e.Value))
+                {
+                    e.Value = Convert.ToString(row[column.DisplayMember]);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mono binds a BindingSource to a relation of another relation-bound BindingSource only
+        /// when that one has a current row; when the form is built no order has services yet,
+        /// so the material and work lines (FK_RASHODPRODUCT_RASHOD, FK_RASHODWORK_RASHOD) are
+        /// bound again as soon as a service row is current. On .NET they are bound from the start
+        /// (their List is a DataView) and nothing happens here.
+        /// </summary>
+        private void rASHODBindingSource_CurrentChanged(object sender, EventArgs e)
+        {
+            if (!(rASHODBindingSource.List is DataView) || rASHODBindingSource.Count == 0
+                || rASHODBindingSource.Position < 0 || rASHODBindingSource.Position >= rASHODBindingSource.Count)
+                return;
+            // Mono also forgets the DataMember it could not resolve, so the relation is named again.
+            if (!(rASHODPRODUCTBindingSource.List is DataView))
+            {
+                rASHODPRODUCTBindingSource.DataSource = null;
+                rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
+                rASHODPRODUCTBindingSource.DataSource = rASHODBindingSource;
+            }
+            if (!(rASHODWORKBindingSource.List is DataView))
+            {
+                rASHODWORKBindingSource.DataSource = null;
+                rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
+                rASHODWORKBindingSource.DataSource = rASHODBindingSource;
+            }
         }
     }
 }

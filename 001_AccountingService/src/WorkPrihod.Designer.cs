@@ -412,8 +412,8 @@ namespace AccountingService
             // 
             // pRIHODPRODUCTBindingSource
             // 
-            this.pRIHODPRODUCTBindingSource.DataMember = "FK_PRIHODPRODUCT_PRIHOD";
             this.pRIHODPRODUCTBindingSource.DataSource = this.pRIHODBindingSource;
+            this.pRIHODPRODUCTBindingSource.DataMember = "FK_PRIHODPRODUCT_PRIHOD";
             this.pRIHODPRODUCTBindingSource.CurrentChanged += new System.EventHandler(this.pRIHODPRODUCTBindingSource_CurrentChanged);
             // 
             // pRIHODPRODUCTTableAdapter
@@ -425,7 +425,6 @@ namespace AccountingService
             this.dgPrihod.AllowUserToResizeColumns = false;
             this.dgPrihod.AllowUserToResizeRows = false;
             this.dgPrihod.AutoGenerateColumns = false;
-            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -443,6 +442,7 @@ namespace AccountingService
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.DataSource = this.pRIHODPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;

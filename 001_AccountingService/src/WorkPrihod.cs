@@ -45,6 +45,10 @@ namespace AccountingService
                     // Makes the new row current, so pRIHODBindingSource_CurrentChanged fills its
                     // defaults.
                     pRIHODBindingSource.MoveLast();
+                    // Mono does not announce the first row of an empty list as current: give the new row
+                    // its defaults and rebind its lines here (on a second announcement both change nothing).
+                    pRIHODBindingSource_CurrentChanged(this, EventArgs.Empty);
+                    pRIHODBindingSource.ResetBindings(false);
                 }
             }
             catch (Exception er)
@@ -63,9 +67,14 @@ namespace AccountingService
                 // total. EndEdit pushes pending edits into the rows so GetChanges sees them as
                 // Modified. The second EndEdit commits the editor and time stamps that SetChanges
                 // wrote through the binding source.
+                // A line still being typed into the grid is only a pending new row until it is ended:
+                // end it first, or a line without a material would escape CheckChanges and be saved.
+                pRIHODPRODUCTBindingSource.EndEdit();
                 CheckChanges();
                 GetAllSumma();
-                Validate();
+                // ValidateChildren, not Validate: Mono leaves Validate undone and its EndEdit does not read
+                // the controls, so the total set above in sUMMANumericUpDown would never reach the row.
+                ValidateChildren(ValidationConstraints.None);
                 pRIHODBindingSource.EndEdit();
                 pRIHODPRODUCTBindingSource.EndEdit();
                 SetChanges();

@@ -172,7 +172,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 double v = min + (max - min) * i / 4;
                 float y = yOf(v);
                 g.DrawLine(Pens.Gainsboro, plot.Left, y, plot.Right, y);
-                g.DrawString(v.ToString(max - min >= 10 ? "N0" : "N1"), Font, Brushes.DimGray, new RectangleF(0, y - Font.Height / 2f, plot.Left - 4, Font.Height),
+                g.DrawString(v.ToString(max - min >= 10 ? "N0" : "0.##"), Font, Brushes.DimGray, new RectangleF(0, y - Font.Height / 2f, plot.Left - 4, Font.Height),
                     new StringFormat { Alignment = StringAlignment.Far });
             }
             g.DrawLine(Pens.Black, plot.Left, plot.Top, plot.Left, plot.Bottom);
