@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds the solution and runs every test under Mono in a virtual display, with the
-# stand-in program-registry web service (stubs/ProgramWS) running on this machine.
+# stand-in program-registry web service (stubs/ProgramWS) and the SQL Server stand-in
+# (stubs/SqlServer, 127.0.0.1:1433) running on this machine.
 set -eu
 cd "$(dirname "$0")/.."
 need=""
@@ -17,7 +18,11 @@ rm -f "$PROGRAMWS_LOG"
 wsout=$(mktemp)
 mono stubs/ProgramWS/bin/Debug/ProgramWS.exe > "$wsout" 2>&1 &
 ws=$!
-trap 'kill $ws 2>/dev/null || true; rm -f "$wsout"' EXIT
+sqlout=$(mktemp)
+mono stubs/SqlServer/bin/Debug/SqlServer.exe > "$sqlout" 2>&1 &
+sql=$!
+trap 'kill $ws $sql 2>/dev/null || true; rm -f "$wsout" "$sqlout"' EXIT
 for i in $(seq 60); do grep -q ready "$wsout" && break; sleep 0.5; done
+for i in $(seq 60); do grep -q ready "$sqlout" && break; kill -0 $sql 2>/dev/null || break; sleep 0.5; done
 runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/Tests.dll -parallel none -noshadow "$@"

@@ -98,7 +98,6 @@ namespace AccountingService
             this.butOk.TabIndex = 0;
             this.butOk.Text = "Добавить";
             this.butOk.UseVisualStyleBackColor = false;
-            this.butOk.Click += new System.EventHandler(this.butOk_Click);
             // 
             // pnlUp
             // 
@@ -172,7 +171,6 @@ namespace AccountingService
             this.dgTemplate.MultiSelect = false;
             this.dgTemplate.Name = "dgTemplate";
             this.dgTemplate.RowHeadersVisible = false;
-            this.dgTemplate.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgTemplate.TabIndex = 1;
             this.dgTemplate.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgTemplate_CellValueChanged);
             this.dgTemplate.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgTemplate_CurrentCellDirtyStateChanged);

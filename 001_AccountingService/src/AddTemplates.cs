@@ -15,8 +15,8 @@ namespace AccountingService
     public partial class AddTemplates : Form
     {
         private ServiceDataSet serviceDataSet;
-        private object id, podrazd;
-        private bool isOrder, saved;
+        private object id;
+        private bool isOrder;
         private DataTable pick = new DataTable("PICK");
         private System.Collections.Generic.List<DataRow> added = new System.Collections.Generic.List<DataRow>();
         private Template temp = new Template();
@@ -26,7 +26,6 @@ namespace AccountingService
             InitializeComponent();
             this.serviceDataSet = ds;
             this.id = id;
-            this.podrazd = podrazd;
             this.isOrder = isOrder;
             tYPEBindingSource.DataSource = ds;
             Text = isOrder ? "Добавление услуг в заказ" : "Добавление услуг в готовый заказ";
@@ -72,7 +71,7 @@ namespace AccountingService
             MessageBox.Show("Количество должно быть целым числом от 1!", "Внимание!");
         }
 
-        private bool CheckAdd(DataRow[] chosen, bool show)
+        private bool CheckAdd(DataRow[] chosen)
         {
             string msg = "";
             cbxType.BackColor = (cbxType.SelectedIndex == -1) ? System.Drawing.Color.Yellow : System.Drawing.Color.White;
@@ -80,19 +79,25 @@ namespace AccountingService
                 msg += "Выберите вид услуг!\r\n";
             if (chosen.Length == 0)
                 msg += "Отметьте хотя бы одну услугу!\r\n";
-            if (msg != "" && show)
+            if (msg != "")
                 MessageBox.Show(msg, "Возникли следующие ошибки!");
             return msg == "";
         }
 
-        private void butOk_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Adds the chosen services on OK; called from FormClosing, because Mono closes a modal form
+        /// as soon as the button sets DialogResult, before the button's Click handler.
+        /// </summary>
+        private bool AddChosen()
         {
             dgTemplate.EndEdit();
             pICKBindingSource.EndEdit();
+            // Mono's grid leaves a ticked row in edit when it was not the current one.
+            foreach (DataRow p in pick.Rows)
+                p.EndEdit();
             DataRow[] chosen = pick.Select("SEL = true", "TITLE");
-            saved = CheckAdd(chosen, true);
-            if (!saved)
-                return;
+            if (!CheckAdd(chosen))
+                return false;
             object type = cbxType.SelectedValue;
             DataTable lines = isOrder ? (DataTable)serviceDataSet.RASHOD : serviceDataSet.TEMPLATEPER;
             string parent = isOrder ? "ORDER_ID" : "ORDERPER_ID";
@@ -115,15 +120,16 @@ namespace AccountingService
                     if (isOrder)
                         AddLines(row["RASHOD_ID"], p["TEMPLATE_ID"]);
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 // The caller's data is left as it was: the rows added so far are taken back.
-                saved = false;
                 for (int i = added.Count - 1; i >= 0; i--)
                     added[i].RejectChanges();
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     temp.SendSupport(ex.Message, ex.StackTrace);
+                return false;
             }
         }
 
@@ -162,7 +168,7 @@ namespace AccountingService
 
         private void AddTemplates_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (DialogResult == DialogResult.OK && !saved)
+            if (DialogResult == DialogResult.OK && !AddChosen())
                 e.Cancel = true;
         }
     }

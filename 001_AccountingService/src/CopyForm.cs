@@ -43,7 +43,7 @@ namespace AccountingService
             }
         }
 
-        private bool CheckCopy(bool show)
+        private bool CheckCopy()
         {
             string msg = "";
             if (mode != 1)
@@ -54,14 +54,14 @@ namespace AccountingService
                     msg = "Подразделения, из которого и в которое копировать, должны различаться!";
                 cbxPodrazdS.BackColor = cbxPodrazdNa.BackColor = (msg == "") ? System.Drawing.Color.White : System.Drawing.Color.Yellow;
             }
-            if (msg != "" && show)
+            if (msg != "")
                 MessageBox.Show(msg, "Внимание!");
             return msg == "";
         }
 
         private void CopyForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (DialogResult == DialogResult.OK && !CheckCopy(true))
+            if (DialogResult == DialogResult.OK && !CheckCopy())
                 e.Cancel = true;
         }
     }

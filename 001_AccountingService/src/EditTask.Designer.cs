@@ -102,7 +102,6 @@ namespace AccountingService
             this.butOk.TabIndex = 0;
             this.butOk.Text = "Сохранить";
             this.butOk.UseVisualStyleBackColor = false;
-            this.butOk.Click += new System.EventHandler(this.butOk_Click);
             // 
             // pnlTitle
             // 

@@ -15,7 +15,6 @@ namespace AccountingService
     {
         private Template temp = new Template();
         private object task, user;
-        private bool saved;
 
         public EditTask(object taskId, object user)
         {
@@ -63,7 +62,7 @@ namespace AccountingService
             }
         }
 
-        private bool CheckTask(bool show)
+        private bool CheckTask()
         {
             string msg = "";
             cOMMENTTextBox.BackColor = dATE_ENDDateTimePicker.BackColor = iS_MAILCheckBox.BackColor = System.Drawing.Color.White;
@@ -83,24 +82,27 @@ namespace AccountingService
                 iS_MAILCheckBox.BackColor = System.Drawing.Color.Yellow;
                 msg += "Для напоминания по почте укажите корректный 'E-Mail' в настройках пользователя!\r\n";
             }
-            if (msg != "" && show)
+            if (msg != "")
                 MessageBox.Show(msg, "Возникли следующие ошибки!");
             return msg == "";
         }
 
-        private void butOk_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Saves on OK; called from FormClosing (see EditTemplate.Save for why).
+        /// </summary>
+        private bool Save()
         {
-            saved = false;
             try
             {
-                if (!CheckTask(true))
-                    return;
+                if (!CheckTask())
+                    return false;
                 Validate();
+                foreach (Control c in new Control[] { dATE_BEGDateTimePicker, dATE_ENDDateTimePicker, cOMMENTTextBox, cbxAlarm, iS_MAILCheckBox })
+                    c.DataBindings[0].WriteValue();
                 tASKSBindingSource.EndEdit();
                 DataRowView drv = (DataRowView)tASKSBindingSource.Current;
                 DataRow row = drv.Row;
                 tableAdapterManager.UpdateAll(serviceDataSet);
-                saved = true;
                 // Reminder by e-mail: ImportTask sends it (again, with the new dates) and gives back
                 // its IMPORT_ID; a reminder switched off is removed from the server.
                 if (Convert.ToBoolean(row["IS_MAIL"]))
@@ -113,11 +115,13 @@ namespace AccountingService
                     temp.RemoveTask(Convert.ToString(row["IMPORT_ID"]));
                     tASKSTableAdapter.UpdateImport(null, Convert.ToInt32(row["TASK_ID"]));
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     temp.SendSupport(ex.Message, ex.StackTrace);
+                return false;
             }
         }
 
@@ -130,7 +134,7 @@ namespace AccountingService
         private void EditTask_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A wrong entry or a failed save keeps the window open.
-            if (DialogResult == DialogResult.OK && !saved)
+            if (DialogResult == DialogResult.OK && !Save())
                 e.Cancel = true;
         }
     }

@@ -32,6 +32,10 @@ namespace AccountingService
             this.cbxPodrazd = new System.Windows.Forms.ComboBox();
             this.tITLETextBox = new System.Windows.Forms.TextBox();
             this.nUMTextBox = new System.Windows.Forms.TextBox();
+            this.pnlUpWork = new System.Windows.Forms.Panel();
+            this.butAddProduct = new System.Windows.Forms.Button();
+            this.butAddWork = new System.Windows.Forms.Button();
+            this.butDel = new System.Windows.Forms.Button();
             this.butPrint = new System.Windows.Forms.Button();
             this.gbProduct = new System.Windows.Forms.GroupBox();
             this.dgProduct = new System.Windows.Forms.DataGridView();
@@ -67,6 +71,7 @@ namespace AccountingService
             nUMLabel = new System.Windows.Forms.Label();
             this.pnlDown.SuspendLayout();
             this.pnlUp.SuspendLayout();
+            this.pnlUpWork.SuspendLayout();
             this.gbProduct.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).BeginInit();
             this.gbWork.SuspendLayout();
@@ -95,6 +100,27 @@ namespace AccountingService
             nUMLabel.Location = new System.Drawing.Point(574, 45);
             nUMLabel.Name = "nUMLabel";
             nUMLabel.Text = "Номер:";
+            // 
+            // serviceDataSet
+            // 
+            this.serviceDataSet.DataSetName = "serviceDataSet";
+            this.serviceDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // binding sources: the template, its lines (only its own are loaded), the lists; set up
+            // before the controls bound to them (Mono binds a grid's columns when its DataSource is set)
+            // 
+            this.tEMPLATEBindingSource.DataMember = "TEMPLATE";
+            this.tEMPLATEBindingSource.DataSource = this.serviceDataSet;
+            this.tEMPLATEPRODUCTBindingSource.DataMember = "TEMPLATEPRODUCT";
+            this.tEMPLATEPRODUCTBindingSource.DataSource = this.serviceDataSet;
+            this.tEMPLATEWORKBindingSource.DataMember = "TEMPLATEWORK";
+            this.tEMPLATEWORKBindingSource.DataSource = this.serviceDataSet;
+            this.pODRAZDBindingSource.DataMember = "PODRAZD";
+            this.pODRAZDBindingSource.DataSource = this.serviceDataSet;
+            this.sVOISTVAPRODUCTBindingSource.DataMember = "SVOISTVAPRODUCT";
+            this.sVOISTVAPRODUCTBindingSource.DataSource = this.serviceDataSet;
+            this.wORKBindingSource.DataMember = "WORK";
+            this.wORKBindingSource.DataSource = this.serviceDataSet;
             // 
             // pnlDown
             // 
@@ -132,7 +158,6 @@ namespace AccountingService
             this.butOk.TabIndex = 0;
             this.butOk.Text = "Сохранить";
             this.butOk.UseVisualStyleBackColor = false;
-            this.butOk.Click += new System.EventHandler(this.butOk_Click);
             // 
             // toolTp
             // 
@@ -147,9 +172,9 @@ namespace AccountingService
             this.pnlUp.Controls.Add(this.tITLETextBox);
             this.pnlUp.Controls.Add(nUMLabel);
             this.pnlUp.Controls.Add(this.nUMTextBox);
-            this.pnlUp.Controls.Add(this.butPrint);
             this.pnlUp.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlUp.Name = "pnlUp";
+            this.pnlUp.Location = new System.Drawing.Point(0, 50);
             this.pnlUp.Size = new System.Drawing.Size(800, 74);
             this.pnlUp.TabIndex = 0;
             // 
@@ -187,18 +212,87 @@ namespace AccountingService
             this.nUMTextBox.Size = new System.Drawing.Size(160, 24);
             this.nUMTextBox.TabIndex = 2;
             // 
+            // pnlUpWork
+            // 
+            this.pnlUpWork.BackColor = System.Drawing.Color.AliceBlue;
+            this.pnlUpWork.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlUpWork.Controls.Add(this.butPrint);
+            this.pnlUpWork.Controls.Add(this.butDel);
+            this.pnlUpWork.Controls.Add(this.butAddWork);
+            this.pnlUpWork.Controls.Add(this.butAddProduct);
+            this.pnlUpWork.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlUpWork.Name = "pnlUpWork";
+            this.pnlUpWork.Size = new System.Drawing.Size(800, 50);
+            this.pnlUpWork.TabIndex = 4;
+            // 
+            // butAddProduct
+            // 
+            this.butAddProduct.BackColor = System.Drawing.Color.AliceBlue;
+            this.butAddProduct.Dock = System.Windows.Forms.DockStyle.Left;
+            this.butAddProduct.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.butAddProduct.Image = global::AccountingService.Properties.Resources.add;
+            this.butAddProduct.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.butAddProduct.Location = new System.Drawing.Point(0, 0);
+            this.butAddProduct.Name = "butAddProduct";
+            this.butAddProduct.Size = new System.Drawing.Size(88, 48);
+            this.butAddProduct.TabIndex = 0;
+            this.butAddProduct.TabStop = false;
+            this.butAddProduct.Text = "Материал (F3)";
+            this.butAddProduct.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.toolTp.SetToolTip(this.butAddProduct, "Добавить материал");
+            this.butAddProduct.UseVisualStyleBackColor = false;
+            this.butAddProduct.Click += new System.EventHandler(this.butAddProduct_Click);
+            // 
+            // butAddWork
+            // 
+            this.butAddWork.BackColor = System.Drawing.Color.AliceBlue;
+            this.butAddWork.Dock = System.Windows.Forms.DockStyle.Left;
+            this.butAddWork.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.butAddWork.Image = global::AccountingService.Properties.Resources.add;
+            this.butAddWork.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.butAddWork.Location = new System.Drawing.Point(88, 0);
+            this.butAddWork.Name = "butAddWork";
+            this.butAddWork.Size = new System.Drawing.Size(88, 48);
+            this.butAddWork.TabIndex = 1;
+            this.butAddWork.TabStop = false;
+            this.butAddWork.Text = "Работа (F4)";
+            this.butAddWork.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.toolTp.SetToolTip(this.butAddWork, "Добавить работу");
+            this.butAddWork.UseVisualStyleBackColor = false;
+            this.butAddWork.Click += new System.EventHandler(this.butAddWork_Click);
+            // 
+            // butDel
+            // 
+            this.butDel.BackColor = System.Drawing.Color.AliceBlue;
+            this.butDel.Dock = System.Windows.Forms.DockStyle.Left;
+            this.butDel.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.butDel.Image = global::AccountingService.Properties.Resources.delete;
+            this.butDel.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.butDel.Location = new System.Drawing.Point(176, 0);
+            this.butDel.Name = "butDel";
+            this.butDel.Size = new System.Drawing.Size(88, 48);
+            this.butDel.TabIndex = 2;
+            this.butDel.TabStop = false;
+            this.butDel.Text = "Удалить (Del)";
+            this.butDel.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.toolTp.SetToolTip(this.butDel, "Удалить выбранную строку материалов или работ");
+            this.butDel.UseVisualStyleBackColor = false;
+            this.butDel.Click += new System.EventHandler(this.butDel_Click);
+            // 
             // butPrint
             // 
             this.butPrint.BackColor = System.Drawing.Color.AliceBlue;
+            this.butPrint.Dock = System.Windows.Forms.DockStyle.Left;
+            this.butPrint.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.butPrint.Image = global::AccountingService.Properties.Resources.print;
-            this.butPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.butPrint.Location = new System.Drawing.Point(576, 4);
+            this.butPrint.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.butPrint.Location = new System.Drawing.Point(264, 0);
             this.butPrint.Name = "butPrint";
-            this.butPrint.Size = new System.Drawing.Size(210, 30);
+            this.butPrint.Size = new System.Drawing.Size(88, 48);
             this.butPrint.TabIndex = 3;
             this.butPrint.TabStop = false;
-            this.butPrint.Text = "Технологическая карта";
-            this.butPrint.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.butPrint.Text = "Тех. карта";
+            this.butPrint.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.toolTp.SetToolTip(this.butPrint, "Печать технологической карты шаблона");
             this.butPrint.UseVisualStyleBackColor = false;
             this.butPrint.Click += new System.EventHandler(this.butPrint_Click);
@@ -234,6 +328,7 @@ namespace AccountingService
             // 
             // dgProduct
             // 
+            this.dgProduct.AllowUserToAddRows = false;
             this.dgProduct.AutoGenerateColumns = false;
             this.dgProduct.BackgroundColor = System.Drawing.Color.AliceBlue;
             this.dgProduct.ColumnHeadersDefaultCellStyle = headerCellStyle;
@@ -247,10 +342,9 @@ namespace AccountingService
             this.dgProduct.MultiSelect = false;
             this.dgProduct.Name = "dgProduct";
             this.dgProduct.RowHeadersWidth = 24;
-            this.dgProduct.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgProduct.TabIndex = 0;
-            this.dgProduct.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgProduct_CellValidated);
             this.dgProduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgProduct_DataError);
+            this.dgProduct.Enter += new System.EventHandler(this.Grid_Enter);
             // 
             // sVOISTVAPRODUCTIDDataGridViewComboBoxColumn
             // 
@@ -296,6 +390,7 @@ namespace AccountingService
             // 
             // dgWork
             // 
+            this.dgWork.AllowUserToAddRows = false;
             this.dgWork.AutoGenerateColumns = false;
             this.dgWork.BackgroundColor = System.Drawing.Color.AliceBlue;
             this.dgWork.ColumnHeadersDefaultCellStyle = headerCellStyle;
@@ -310,10 +405,9 @@ namespace AccountingService
             this.dgWork.MultiSelect = false;
             this.dgWork.Name = "dgWork";
             this.dgWork.RowHeadersWidth = 24;
-            this.dgWork.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgWork.TabIndex = 0;
-            this.dgWork.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellValidated);
             this.dgWork.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgWork_DataError);
+            this.dgWork.Enter += new System.EventHandler(this.Grid_Enter);
             // 
             // wORKIDDataGridViewComboBoxColumn
             // 
@@ -377,26 +471,6 @@ namespace AccountingService
             this.tEHKARTATextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tEHKARTATextBox.TabIndex = 0;
             // 
-            // serviceDataSet
-            // 
-            this.serviceDataSet.DataSetName = "serviceDataSet";
-            this.serviceDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // binding sources: the template, its lines through the dataset's relations, the lists
-            // 
-            this.tEMPLATEBindingSource.DataMember = "TEMPLATE";
-            this.tEMPLATEBindingSource.DataSource = this.serviceDataSet;
-            this.tEMPLATEPRODUCTBindingSource.DataSource = this.tEMPLATEBindingSource;
-            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
-            this.tEMPLATEWORKBindingSource.DataSource = this.tEMPLATEBindingSource;
-            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
-            this.pODRAZDBindingSource.DataMember = "PODRAZD";
-            this.pODRAZDBindingSource.DataSource = this.serviceDataSet;
-            this.sVOISTVAPRODUCTBindingSource.DataMember = "SVOISTVAPRODUCT";
-            this.sVOISTVAPRODUCTBindingSource.DataSource = this.serviceDataSet;
-            this.wORKBindingSource.DataMember = "WORK";
-            this.wORKBindingSource.DataSource = this.serviceDataSet;
-            // 
             // table adapters
             // 
             this.tEMPLATETableAdapter.ClearBeforeFill = true;
@@ -421,22 +495,26 @@ namespace AccountingService
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
-            this.ClientSize = new System.Drawing.Size(800, 620);
+            this.ClientSize = new System.Drawing.Size(800, 660);
             this.Controls.Add(this.gbTehkarta);
             this.Controls.Add(this.gbWork);
             this.Controls.Add(this.gbProduct);
             this.Controls.Add(this.pnlUp);
+            this.Controls.Add(this.pnlUpWork);
             this.Controls.Add(this.pnlDown);
             this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.Name = "EditTemplate";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Редактор шаблонов услуг";
             this.Load += new System.EventHandler(this.EditTemplate_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditTemplate_FormClosing);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EditTemplate_KeyDown);
             this.pnlDown.ResumeLayout(false);
+            this.pnlUpWork.ResumeLayout(false);
             this.pnlUp.ResumeLayout(false);
             this.pnlUp.PerformLayout();
             this.gbProduct.ResumeLayout(false);
@@ -463,6 +541,10 @@ namespace AccountingService
         public System.Windows.Forms.ComboBox cbxPodrazd;
         private System.Windows.Forms.TextBox tITLETextBox;
         private System.Windows.Forms.TextBox nUMTextBox;
+        private System.Windows.Forms.Panel pnlUpWork;
+        private System.Windows.Forms.Button butAddProduct;
+        private System.Windows.Forms.Button butAddWork;
+        private System.Windows.Forms.Button butDel;
         private System.Windows.Forms.Button butPrint;
         private System.Windows.Forms.GroupBox gbProduct;
         public System.Windows.Forms.DataGridView dgProduct;

@@ -602,7 +602,7 @@ namespace AccountingService {
 			this.dgRashodproduct.TabIndex = 2;
 			this.dgRashodproduct.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgRashodproduct_CellValidated);
 			this.dgRashodproduct.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgRashodproduct_CellValidating);
-			this.dgRashodproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgWork_DataError);
+			this.dgRashodproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgRashodproduct_DataError);
 			// 
 			// rASHODPRODUCTIDDataGridViewTextBoxColumn
 			// 
@@ -1808,8 +1808,8 @@ namespace AccountingService {
         }
 
         /// <summary>
-        /// Handling DataError replaces the grid's default error dialog with this message. Both
-        /// grids use this handler.
+        /// Handling DataError replaces the grid's default error dialog with this message (the
+        /// materials grid has its own, dgRashodproduct_DataError).
         /// </summary>
         private void dgWork_DataError(object sender, DataGridViewDataErrorEventArgs e) {
             MessageBox.Show("Не во всех добавленных строках выбрана работа, некорректные записи будут очищены!", "Внимание!");

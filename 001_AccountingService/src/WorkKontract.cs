@@ -52,7 +52,11 @@ namespace AccountingService
 
                 if (kontract != null)
                 {
+                    // Mono's grid fails ("list position") when the lines under its new-row line are
+                    // swapped for another contract's: it lets go of them meanwhile.
+                    dgKontract.DataSource = null;
                     kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", kontract);
+                    dgKontract.DataSource = kONTRACTPRODUCTBindingSource;
                 }
                 else
                 {

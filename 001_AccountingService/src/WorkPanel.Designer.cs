@@ -298,6 +298,9 @@ namespace AccountingService
             // serviceDataSet
             // 
             this.serviceDataSet.DataSetName = "ServiceDataSet";
+            // The lookups are refilled (cleared first) while the documents that refer to them stay
+            // loaded (RefreshDictionary, RefreshData): the database keeps the references, not this copy.
+            this.serviceDataSet.EnforceConstraints = false;
             this.serviceDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // binding sources: the lists, the lookups of the grids' combo columns and the filter

@@ -37,7 +37,11 @@ namespace AccountingService
                 pRIHODPRODUCTTableAdapter.FillByDate(serviceDataSet.PRIHODPRODUCT, dtBeg, dtEnd);
                 if (prihod != null)
                 {
+                    // Mono's grid fails ("list position") when the lines under its new-row line are
+                    // swapped for another delivery's: it lets go of them meanwhile.
+                    dgPrihod.DataSource = null;
                     pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", prihod);
+                    dgPrihod.DataSource = pRIHODPRODUCTBindingSource;
                 }
                 else
                 {
