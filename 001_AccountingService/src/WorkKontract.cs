@@ -50,13 +50,12 @@ namespace AccountingService
                 kONTRACTPRODUCTTableAdapter.FillByDate(serviceDataSet.KONTRACTPRODUCT, dtBeg, dtEnd);
 
 
+                // Mono's grid fails ("list position") when the lines under its new-row line are
+                // swapped for another contract's: it lets go of them while the contract is chosen.
+                dgKontract.DataSource = null;
                 if (kontract != null)
                 {
-                    // Mono's grid fails ("list position") when the lines under its new-row line are
-                    // swapped for another contract's: it lets go of them meanwhile.
-                    dgKontract.DataSource = null;
                     kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", kontract);
-                    dgKontract.DataSource = kONTRACTPRODUCTBindingSource;
                 }
                 else
                 {
@@ -68,6 +67,7 @@ namespace AccountingService
                     kONTRACTBindingSource_CurrentChanged(this, EventArgs.Empty);
                     kONTRACTBindingSource.ResetBindings(false);
                 }
+                dgKontract.DataSource = kONTRACTPRODUCTBindingSource;
             }
             catch (Exception ex)
             {

@@ -35,13 +35,12 @@ namespace AccountingService
                 kONTRACTTableAdapter.Fill(serviceDataSet.KONTRACT);
                 pRIHODTableAdapter.FillByDate(serviceDataSet.PRIHOD, dtBeg, dtEnd);
                 pRIHODPRODUCTTableAdapter.FillByDate(serviceDataSet.PRIHODPRODUCT, dtBeg, dtEnd);
+                // Mono's grid fails ("list position") when the lines under its new-row line are
+                // swapped for another delivery's: it lets go of them while the delivery is chosen.
+                dgPrihod.DataSource = null;
                 if (prihod != null)
                 {
-                    // Mono's grid fails ("list position") when the lines under its new-row line are
-                    // swapped for another delivery's: it lets go of them meanwhile.
-                    dgPrihod.DataSource = null;
                     pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", prihod);
-                    dgPrihod.DataSource = pRIHODPRODUCTBindingSource;
                 }
                 else
                 {
@@ -54,6 +53,7 @@ namespace AccountingService
                     pRIHODBindingSource_CurrentChanged(this, EventArgs.Empty);
                     pRIHODBindingSource.ResetBindings(false);
                 }
+                dgPrihod.DataSource = pRIHODPRODUCTBindingSource;
             }
             catch (Exception er)
             {
