@@ -229,6 +229,7 @@ namespace AccountingService.Tests
             using (WorkOrder form = new WorkOrder(Beg, End, Day, order, editor))
             {
                 User.Open(form);
+                Assert.Equal("Услуга", Ui.Get<DataGridView>(form, "dgBlud").Rows[0].Cells["tYPEIDDataGridViewComboBoxColumn"].FormattedValue);
                 User.Click(form, "butEditWork_Click", d =>
                 {
                     DataRowView material = User.Line(d, "dgRashodproduct", 0);
@@ -332,6 +333,11 @@ namespace AccountingService.Tests
             DataTable t = Db.Query("SELECT * FROM TEMPLATEPER WHERE ORDERPER_ID = @p0", o.Rows[0]["ORDERPER_ID"]);
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal(new object[] { s.Type, tpl, 2, "V", 1 }, new object[] { Convert.ToInt32(t.Rows[0]["TYPE_ID"]), Convert.ToInt32(t.Rows[0]["TEMPLATE_ID"]), Convert.ToInt32(t.Rows[0]["COUNT"]), t.Rows[0]["NUM"], Convert.ToInt32(t.Rows[0]["NOMER"]) });
+            using (EditOrderper form = new EditOrderper(o.Rows[0]["ORDERPER_ID"]))
+            {
+                User.Open(form);
+                Assert.Equal("Услуга", Ui.Get<DataGridView>(form, "dgTemplateper").Rows[0].Cells[2].FormattedValue);
+            }
         }
 
         /// <summary>A contract of the seed's organisation and supplier: 10 of the product at 12.50.</summary>

@@ -35,6 +35,9 @@ namespace AccountingService
                 // the dataset enforces its relation.
                 oRDERPERTableAdapter.Fill(serviceDataSet.ORDERPER);
                 tEMPLATEPERTableAdapter.Fill(serviceDataSet.TEMPLATEPER);
+                // Mono's grid does not follow a relation whose parent list was empty when it was
+                // bound: it lets go of the services while the ready-made order is chosen.
+                dgTemplateper.DataSource = null;
                 if (orderper != null)
                     oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", orderper);
                 else
@@ -47,6 +50,8 @@ namespace AccountingService
                     // Mono does not announce the first row of an empty list as current: rebind its lines here.
                     oRDERPERBindingSource.ResetBindings(false);
                 }
+                dgTemplateper.DataSource = tEMPLATEPERBindingSource;
+                ComboColumnText.Attach(dgTemplateper);
                 // Set here, not in the designer: Mono sorts a relation's list only once its parent row is current.
                 tEMPLATEPERBindingSource.Sort = "TYPE_ID, NOMER";
             }

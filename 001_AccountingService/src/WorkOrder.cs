@@ -60,6 +60,9 @@ namespace AccountingService
                 rASHODPRODUCTTableAdapter.FillByDate(serviceDataSet.RASHODPRODUCT, dtBeg, dtEnd);
                 rASHODWORKTableAdapter.FillByDate(serviceDataSet.RASHODWORK, dtBeg, dtEnd);
 
+                // Mono's grid does not follow a relation whose parent list was empty when it was
+                // bound: it lets go of the services while the order is chosen.
+                dgBlud.DataSource = null;
                 if (order != null)
                 {
                     oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", order);
@@ -75,6 +78,8 @@ namespace AccountingService
                     oRDERBindingSource_CurrentChanged(this, EventArgs.Empty);
                     oRDERBindingSource.ResetBindings(false);
                 }
+                dgBlud.DataSource = rASHODBindingSource;
+                ComboColumnText.Attach(dgBlud);
                 // Set here, not in the designer: Mono sorts a relation's list only once its parent row is current.
                 rASHODBindingSource.Sort = "TYPE_ID, NOMER";
                 // Starts with no preset set chosen, so butAddTemplateper_Click does nothing until
