@@ -308,6 +308,11 @@ namespace AccountingService.Tests
             Assert.Equal(s.Svt, Convert.ToInt32(l.Rows[0]["SVOISTVAPRODUCT_ID"]));
             Assert.Equal(97m, Convert.ToDecimal(l.Rows[0]["KOL"]));
             Assert.Equal(970m, Convert.ToDecimal(l.Rows[0]["SUMMA"]));
+            using (WorkInventory form = new WorkInventory(Beg, End, Day, i.Rows[0]["INVENTORY_ID"], s.User))
+            {
+                User.Open(form);
+                Assert.Equal("97.000", Ui.Get<DataGridView>(form, "dgInventory").Rows[0].Cells["kOLDataGridViewTextBoxColumn"].FormattedValue);
+            }
         }
 
         [Fact]

@@ -38,6 +38,9 @@ namespace AccountingService
                 this.sVOISTVAPRODUCTTableAdapter.Fill(serviceDataSet.SVOISTVAPRODUCT);
                 this.iNVENTORYTableAdapter.FillByDate(serviceDataSet.INVENTORY, dtBeg, dtEnd);
                 this.iNVENTORYPRODUCTTableAdapter.FillByDate(serviceDataSet.INVENTORYPRODUCT, dtBeg, dtEnd);
+                // Mono's grid does not follow a relation whose parent list was empty when it was
+                // bound: it lets go of the lines while the stock-taking is chosen.
+                dgInventory.DataSource = null;
                 if (invetory != null)
                 {
                     iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
@@ -53,6 +56,8 @@ namespace AccountingService
                     iNVENTORYBindingSource_CurrentChanged(this, EventArgs.Empty);
                     iNVENTORYBindingSource.ResetBindings(false);
                 }
+                dgInventory.DataSource = iNVENTORYPRODUCTBindingSource;
+                ComboColumnText.Attach(dgInventory);
             }
             catch (Exception ex)
             {

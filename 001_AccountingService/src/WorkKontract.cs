@@ -68,6 +68,7 @@ namespace AccountingService
                     kONTRACTBindingSource.ResetBindings(false);
                 }
                 dgKontract.DataSource = kONTRACTPRODUCTBindingSource;
+                ComboColumnText.Attach(dgKontract);
             }
             catch (Exception ex)
             {

@@ -54,6 +54,7 @@ namespace AccountingService
                     pRIHODBindingSource.ResetBindings(false);
                 }
                 dgPrihod.DataSource = pRIHODPRODUCTBindingSource;
+                ComboColumnText.Attach(dgPrihod);
             }
             catch (Exception er)
             {
