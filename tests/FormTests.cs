@@ -217,6 +217,30 @@ namespace AccountingService.Tests
         }
 
         [Fact]
+        public void WorkOrderTakesTheServicesOfAReadyMadeOrderWithTheirMaterialsAndWorks()
+        {
+            Db.Fresh();
+            Seed s = new Seed();
+            int tpl = Template(s);
+            int op = Db.Insert("INSERT INTO ORDERPER (ORG_ID, PODRAZD_ID, TITLE) VALUES (@p0, @p1, 'Набор')", s.Org, s.Podrazd);
+            Db.Insert("INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (@p0, @p1, @p2, 2, '1', 1)", op, s.Type, tpl);
+            using (WorkOrder form = new WorkOrder(Beg, End, Day, null, s.User))
+            {
+                User.Open(form);
+                User.Pick(form, "cbxOrg", s.Org);
+                User.Pick(form, "cbxPodrazd", s.Podrazd);
+                User.Pick(form, "cbxClient", s.Client);
+                User.Pick(form, "cbxOrderper", op);
+                Ui.Click(form, "butAddTemplateper_Click");
+                Assert.Empty(User.Click(form, "butOk_Click").Texts);
+            }
+            DataTable r = Db.Query("SELECT * FROM RASHOD");
+            Assert.Equal(new object[] { s.Type, tpl, 2 }, new object[] { Convert.ToInt32(r.Rows[0]["TYPE_ID"]), Convert.ToInt32(r.Rows[0]["TEMPLATE_ID"]), Convert.ToInt32(r.Rows[0]["COUNT"]) });
+            Assert.Equal(2.2m, User.Dec("SELECT KOLF FROM RASHODPRODUCT WHERE RASHOD_ID = @p0", r.Rows[0]["RASHOD_ID"]));
+            Assert.Equal(5m, User.Dec("SELECT SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", r.Rows[0]["RASHOD_ID"]));
+        }
+
+        [Fact]
         public void WorkEditTemplateChangesAnOrdersMaterialsAndWorksAndWorkOrderSavesThem()
         {
             Db.Fresh();

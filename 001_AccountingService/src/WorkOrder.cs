@@ -390,6 +390,22 @@ namespace AccountingService
         /// cbxOrderper's current item through its relation, so it lists only that set's rows. Each
         /// row becomes a RASHOD row with the same type, template, count, marker and NOMER.
         /// </summary>
+        /// <summary>
+        /// Mono forgets the relation of the material and work lines when no service was current
+        /// as the form was built; they are bound again once a service row is current.
+        /// </summary>
+        private void RebindLines()
+        {
+            if (rASHODPRODUCTBindingSource.List is DataView)
+                return;
+            rASHODPRODUCTBindingSource.DataSource = null;
+            rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
+            rASHODPRODUCTBindingSource.DataSource = rASHODBindingSource;
+            rASHODWORKBindingSource.DataSource = null;
+            rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
+            rASHODWORKBindingSource.DataSource = rASHODBindingSource;
+        }
+
         private void butAddTemplateper_Click(object sender, EventArgs e)
         {
             if ((cbxOrderper.SelectedIndex != -1) && (tEMPLATEPERBindingSource.Current != null))
@@ -406,6 +422,7 @@ namespace AccountingService
                     rowRashod["NUM"] = rowTempPer["NUM"];
                     rowRashod["NOMER"] = rowTempPer["NOMER"];
                     rASHODBindingSource.EndEdit();
+                    RebindLines();
 
                     // Moving tEMPLATEBindingSource to this row's template makes tEMPLATEPRODUCT
                     // and tEMPLATEWORK list that template's materials and works.
