@@ -63,33 +63,6 @@ namespace AccountingService
             { if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) { temp.SendSupport(ex.Message, ex.StackTrace); } }
         }
 
-        static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
-
-        /// <summary>
-        /// Mono's DataGridViewComboBoxCell shows the raw key (ORG_ID 2) instead of its
-        /// DisplayMember, so under Mono the lookup columns of the three lists are given the name
-        /// from their source table here; on .NET the combo cell does this itself.
-        /// </summary>
-        private void GridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            if (!isMono || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Value == null || e.Value is DBNull)
-                return;
-            DataGridViewComboBoxColumn column = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            BindingSource source = column == null ? null : column.DataSource as BindingSource;
-            DataView view = source == null ? null : source.List as DataView;
-            if (view == null || !view.Table.Columns.Contains(column.ValueMember) || !view.Table.Columns.Contains(column.DisplayMember))
-                return;
-            foreach (DataRow row in view.Table.Rows)
-            {
-                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && Equals(row[column.ValueMember], e.Value))
-                {
-                    e.Value = Convert.ToString(row[column.DisplayMember]);
-                    e.FormattingApplied = true;
-                    return;
-                }
-            }
-        }
-
         /// <summary>
         /// Mono binds a BindingSource to a relation of another relation-bound BindingSource only
         /// when that one has a current row; when the form is built no order has services yet,

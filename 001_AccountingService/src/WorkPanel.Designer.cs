@@ -953,7 +953,6 @@ namespace AccountingService
             this.dgWork.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgWork.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dg_CellMouseDoubleClick);
             this.dgWork.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgWork_CellMouseDown);
-            this.dgWork.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.GridView_CellFormatting);
             this.dgWork.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.GridView_DataError);
             // 
             // pnlUpWork
@@ -1315,7 +1314,6 @@ namespace AccountingService
             this.dgSvt.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgSvt.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dg_CellMouseDoubleClick);
             this.dgSvt.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgSvt_CellMouseDown);
-            this.dgSvt.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.GridView_CellFormatting);
             this.dgSvt.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.GridView_DataError);
             // 
             // pnlUpSvt
@@ -1495,7 +1493,6 @@ namespace AccountingService
             this.dgSpr.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgSpr.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dg_CellMouseDoubleClick);
             this.dgSpr.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgSpr_CellMouseDown);
-            this.dgSpr.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.GridView_CellFormatting);
             this.dgSpr.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.GridView_DataError);
             // 
             // pnlUpSpr
@@ -1842,6 +1839,8 @@ namespace AccountingService
             this.tYPE_FLTBindingSource.Sort = "TITLE";
             this.ResumeLayout(false);
             this.PerformLayout();
+            // Mono shows the key in the lists' lookup columns; the names come from their tables.
+            ComboColumnText.Attach(this.dgWork, this.dgSvt, this.dgSpr);
         }
 
         #endregion
