@@ -23,6 +23,8 @@ mono stubs/SqlServer/bin/Debug/SqlServer.exe > "$sqlout" 2>&1 &
 sql=$!
 trap 'kill $ws $sql 2>/dev/null || true; rm -f "$wsout" "$sqlout"' EXIT
 for i in $(seq 60); do grep -q ready "$wsout" && break; sleep 0.5; done
+# and until it answers a first HTTP request
+python3 -c "import urllib.request; urllib.request.urlopen('http://127.0.0.1:8731/ProgramWS', timeout=60)" || true
 for i in $(seq 60); do grep -q ready "$sqlout" && break; kill -0 $sql 2>/dev/null || break; sleep 0.5; done
 runner="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/Tests.dll -parallel none -noshadow "$@"
