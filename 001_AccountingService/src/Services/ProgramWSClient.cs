@@ -28,24 +28,37 @@ namespace AccountingService.Services
         {
         }
 
+        // Mono: a call made on a window's thread sometimes waits, until its timeout, for that thread's
+        // synchronization context, which the call itself blocks; the call is made without it.
+        static int Call(System.Func<int> call)
+        {
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try { return call(); }
+            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(context); }
+        }
+
         public int activate(programInfo request)
         {
-            return this.Channel.activate(request);
+            return Call(() => this.Channel.activate(request));
         }
 
         public int error(errorInfo request)
         {
-            return this.Channel.error(request);
+            return Call(() => this.Channel.error(request));
         }
 
         public int import(taskInfo request, ref string id)
         {
-            return this.Channel.import(request, ref id);
+            string sent = id;
+            int result = Call(() => this.Channel.import(request, ref sent));
+            id = sent;
+            return result;
         }
 
         public int remove(string id, string app)
         {
-            return this.Channel.remove(id, app);
+            return Call(() => this.Channel.remove(id, app));
         }
     }
 }
