@@ -310,9 +310,15 @@ namespace AccountingService.Tests
             Db.Fresh();
             Seed s = new Seed();
             s.Prihod(new DateTime(2026, 1, 5), 100, 10);
+            // An earlier stock-taking of another organisation in the same month.
+            int other = Db.Insert("INSERT INTO ORG (TITLE) VALUES ('Склад')");
+            Db.Insert("INSERT INTO INVENTORY (ORG_ID, USER_ID, DT, DT_CHANGE, NUMINV) VALUES (@p0, @p1, @p2, @p2, 'И-0')", other, s.User, new DateTime(2026, 1, 5));
             using (WorkInventory form = new WorkInventory(Beg, End, Day, null, s.User))
             {
                 User.Open(form);
+                // Nothing is chosen or locked before the user picks the organisation.
+                Assert.Equal(-1, Ui.Get<ComboBox>(form, "cbxOrg").SelectedIndex);
+                Assert.True(Ui.Get<ComboBox>(form, "cbxOrg").Enabled);
                 User.Pick(form, "cbxOrg", s.Org);
                 Ui.Type(form, "nUMINVTextBox", "И-1");
                 Assert.Equal(1, Ui.Get<BindingSource>(form, "iNVENTORYPRODUCTBindingSource").Count);
@@ -322,10 +328,9 @@ namespace AccountingService.Tests
                 User.Cell(form, "dgInventory", "dgInventory_CellValidated", "KOL");
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
-            DataTable i = Db.Query("SELECT * FROM INVENTORY");
+            DataTable i = Db.Query("SELECT * FROM INVENTORY WHERE ORG_ID = @p0", s.Org);
             Assert.Equal(1, i.Rows.Count);
             Assert.Equal("И-1", i.Rows[0]["NUMINV"]);
-            Assert.Equal(s.Org, Convert.ToInt32(i.Rows[0]["ORG_ID"]));
             Assert.Equal(Day, Convert.ToDateTime(i.Rows[0]["DT"]));
             DataTable l = Db.Query("SELECT * FROM INVENTORYPRODUCT WHERE INVENTORY_ID = @p0", i.Rows[0]["INVENTORY_ID"]);
             Assert.Equal(1, l.Rows.Count);
@@ -335,8 +340,14 @@ namespace AccountingService.Tests
             using (WorkInventory form = new WorkInventory(Beg, End, Day, i.Rows[0]["INVENTORY_ID"], s.User))
             {
                 User.Open(form);
+                Assert.Equal("И-1", Ui.Get<TextBox>(form, "nUMINVTextBox").Text);
+                Assert.Equal(Day, Ui.Get<DateTimePicker>(form, "dTDateTimePicker").Value);
                 Assert.Equal("97.000", Ui.Get<DataGridView>(form, "dgInventory").Rows[0].Cells["kOLDataGridViewTextBoxColumn"].FormattedValue);
+                Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
+            DataRow saved = Db.Query("SELECT * FROM INVENTORY WHERE INVENTORY_ID = @p0", i.Rows[0]["INVENTORY_ID"]).Rows[0];
+            Assert.Equal(new object[] { "И-1", Day, s.Org }, new object[] { saved["NUMINV"], Convert.ToDateTime(saved["DT"]), Convert.ToInt32(saved["ORG_ID"]) });
+            Assert.Equal(97m, User.Dec("SELECT KOL FROM INVENTORYPRODUCT WHERE INVENTORY_ID = @p0", i.Rows[0]["INVENTORY_ID"]));
         }
 
         [Fact]

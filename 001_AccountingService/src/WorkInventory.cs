@@ -166,9 +166,13 @@ namespace AccountingService
                 butAddOrg.Enabled = false;
                 dgInventory.BackgroundColor = Color.AliceBlue;
                 dgInventory.Enabled = true;
+                // The data binding's own changes while the form loads end here: only the user's
+                // choice writes the organisation and fills the balances.
+                if (!this.ContainsFocus)
+                    return;
                 // Writes the chosen organisation into the row first: Mono does not, and the reset
                 // would put the row's empty value back into the box before the balances are read.
-                ValidateChildren(ValidationConstraints.None);
+                cbxOrg.DataBindings["SelectedValue"].WriteValue();
                 iNVENTORYBindingSource.ResetBindings(true);
                 // Lines are prefilled only when the current inventory has none, so reopening an
                 // existing inventory keeps its lines.
