@@ -222,8 +222,14 @@ namespace AccountingService.Tests
             Db.Fresh();
             Seed s = new Seed();
             int tpl = Template(s);
+            // A second template with two materials and two works.
+            int svt2 = Db.Insert("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, OTHOD) VALUES (@p0, @p1, 20, 0)", s.Product, s.Edizm);
+            int work2 = Db.Insert("INSERT INTO WORK (TITLE, CEN) VALUES ('Резка', 3)");
+            int tpl2 = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, NUM) VALUES (@p0, 'Буклет', 'B2')", s.Podrazd);
+            Db.Insert("INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (@p0, @p1, 1, 1.1), (@p0, @p2, 3, 3)", tpl2, s.Svt, svt2);
+            Db.Insert("INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (@p0, @p1, 1, 5, 5), (@p0, @p2, 2, 3, 6)", tpl2, s.Work, work2);
             int op = Db.Insert("INSERT INTO ORDERPER (ORG_ID, PODRAZD_ID, TITLE) VALUES (@p0, @p1, 'Набор')", s.Org, s.Podrazd);
-            Db.Insert("INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (@p0, @p1, @p2, 2, '1', 1)", op, s.Type, tpl);
+            Db.Insert("INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (@p0, @p1, @p2, 2, '1', 1), (@p0, @p1, @p3, 1, '2', 2)", op, s.Type, tpl, tpl2);
             using (WorkOrder form = new WorkOrder(Beg, End, Day, null, s.User))
             {
                 User.Open(form);
@@ -234,10 +240,20 @@ namespace AccountingService.Tests
                 Ui.Click(form, "butAddTemplateper_Click");
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
-            DataTable r = Db.Query("SELECT * FROM RASHOD");
-            Assert.Equal(new object[] { s.Type, tpl, 2 }, new object[] { Convert.ToInt32(r.Rows[0]["TYPE_ID"]), Convert.ToInt32(r.Rows[0]["TEMPLATE_ID"]), Convert.ToInt32(r.Rows[0]["COUNT"]) });
-            Assert.Equal(2.2m, User.Dec("SELECT KOLF FROM RASHODPRODUCT WHERE RASHOD_ID = @p0", r.Rows[0]["RASHOD_ID"]));
-            Assert.Equal(5m, User.Dec("SELECT SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", r.Rows[0]["RASHOD_ID"]));
+            Assert.Equal(new[] { tpl + "|2|" + s.Svt + "|2.2", tpl2 + "|1|" + s.Svt + "|1.1", tpl2 + "|1|" + svt2 + "|3" },
+                Rows("SELECT r.TEMPLATE_ID, r.COUNT, p.SVOISTVAPRODUCT_ID, p.KOLF FROM RASHOD r JOIN RASHODPRODUCT p ON p.RASHOD_ID = r.RASHOD_ID ORDER BY r.TEMPLATE_ID, p.SVOISTVAPRODUCT_ID"));
+            Assert.Equal(new[] { tpl + "|" + s.Work + "|5", tpl2 + "|" + s.Work + "|5", tpl2 + "|" + work2 + "|6" },
+                Rows("SELECT r.TEMPLATE_ID, w.WORK_ID, w.SUMMA FROM RASHOD r JOIN RASHODWORK w ON w.RASHOD_ID = r.RASHOD_ID ORDER BY r.TEMPLATE_ID, w.WORK_ID"));
+        }
+
+        /// <summary>The rows of a query, each as its values joined by "|".</summary>
+        static string[] Rows(string sql)
+        {
+            DataTable t = Db.Query(sql);
+            string[] rows = new string[t.Rows.Count];
+            for (int i = 0; i < rows.Length; i++)
+                rows[i] = string.Join("|", Array.ConvertAll(t.Rows[i].ItemArray, v => Convert.ToString(v is decimal ? ((decimal)v).ToString("0.###") : v)));
+            return rows;
         }
 
         [Fact]
@@ -254,16 +270,21 @@ namespace AccountingService.Tests
             {
                 User.Open(form);
                 Assert.Equal("Услуга", Ui.Get<DataGridView>(form, "dgBlud").Rows[0].Cells["tYPEIDDataGridViewComboBoxColumn"].FormattedValue);
+                // The material and work columns show names.
+                object[] names = new object[2];
                 User.Click(form, "butEditWork_Click", d =>
                 {
+                    names[0] = Ui.Get<DataGridView>(d, "dgRashodproduct").Rows[0].Cells["sVOISTVAPRODUCTIDDataGridViewComboBoxColumn"].FormattedValue;
                     DataRowView material = User.Line(d, "dgRashodproduct", 0);
                     material["KOL"] = 3m;
                     User.Cell(d, "dgRashodproduct", "dgRashodproduct_CellValidated", "KOL");
                     User.AddLine(d, "dgRashodproduct");
                     User.AddLine(d, "dgWork", "WORK_ID", s.Work, "KOL", 2m);
                     User.Cell(d, "dgWork", "dgWork_CellValidated", "KOL");
+                    names[1] = Ui.Get<DataGridView>(d, "dgWork").Rows[0].Cells["wORKIDDataGridViewComboBoxColumn"].FormattedValue;
                     User.PressOk(d);
                 });
+                Assert.Equal(new object[] { "Бумага (шт)", "Печать" }, names);
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
             DataTable m = Db.Query("SELECT * FROM RASHODPRODUCT");

@@ -371,6 +371,8 @@ namespace AccountingService.Tests
             Db.Scalar("UPDATE SVOISTVAPRODUCT SET OTHOD = 10 WHERE SVOISTVAPRODUCT_ID = @p0", s.Svt);
             Db.Scalar("UPDATE [ORDER] SET COMMENT = 'срочно', SUMMA = 75, USER_ID = @p0 WHERE ORDER_ID = @p1", s.Other, s.Order1);
             int rashod = Convert.ToInt32(Db.Scalar("SELECT RASHOD_ID FROM RASHOD WHERE ORDER_ID = @p0", s.Order1));
+            // The material's actual quantity with its 10 % waste, as the order holds it.
+            Db.Scalar("UPDATE RASHODPRODUCT SET KOLF = 1.65 WHERE RASHOD_ID = @p0", rashod);
             s.Job(rashod, 2);
             DateTime day = First.AddDays(9);
             using (MainWindow p = new MainWindow(s.User))
@@ -397,7 +399,7 @@ namespace AccountingService.Tests
                 Assert.Equal(new[] { s.Type + "|2|1|1" }, services.Rows.Cast<DataRow>().Select(r => r["TYPE_ID"] + "|" + r["COUNT"] + "|" + r["NUM"] + "|" + r["NOMER"]));
                 object copied = services.Rows[0]["RASHOD_ID"];
                 DataTable mat = Db.Query("SELECT SVOISTVAPRODUCT_ID, KOL, KOLF FROM RASHODPRODUCT WHERE RASHOD_ID = @p0", copied);
-                Assert.Equal(new[] { s.Svt + "|1.5|1.35" }, mat.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Preview.Cell))));
+                Assert.Equal(new[] { s.Svt + "|1.5|1.65" }, mat.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Preview.Cell))));
                 DataTable work = Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", copied);
                 Assert.Equal(new[] { s.Work + "|2|5|10" }, work.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Preview.Cell))));
                 Assert.Contains(Convert.ToInt32(c0["ORDER_ID"]), p.Keys("dgWork"));

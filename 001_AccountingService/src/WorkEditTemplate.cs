@@ -1705,6 +1705,7 @@ namespace AccountingService {
             if (rashod != null) {
                 rASHODBindingSource.Position = rASHODBindingSource.Find("RASHOD_ID", rashod);
             }
+            ComboColumnText.Attach(dgRashodproduct, dgWork);
         }
 
         private void butOk_Click(object sender, EventArgs e) {

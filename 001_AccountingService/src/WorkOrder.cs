@@ -421,7 +421,9 @@ namespace AccountingService
                     rowRashod["COUNT"] = rowTempPer["COUNT"];
                     rowRashod["NUM"] = rowTempPer["NUM"];
                     rowRashod["NOMER"] = rowTempPer["NOMER"];
-                    rASHODBindingSource.EndEdit();
+                    // Each new row is committed through its own view: under Mono, AddNew does not make
+                    // it current once the list has rows, so the binding source's EndEdit misses it.
+                    rowRashod.EndEdit();
                     RebindLines();
 
                     // Moving tEMPLATEBindingSource to this row's template makes tEMPLATEPRODUCT
@@ -451,7 +453,7 @@ namespace AccountingService
                             rowRashodPr["SVOISTVAPRODUCT_ID"] = rowTempPr["SVOISTVAPRODUCT_ID"];
                             rowRashodPr["KOL"] = rowTempPr["KOL"];
                             rowRashodPr["KOLF"] = rowTempPr["KOLF"];
-                            rASHODPRODUCTBindingSource.EndEdit();
+                            rowRashodPr.EndEdit();
                         }
 
                         for (int j = 0; j < tEMPLATEWORKBindingSource.Count; j++)
@@ -465,7 +467,7 @@ namespace AccountingService
                             rowRashodWork["KOL"] = rowTempWork["KOL"];
                             rowRashodWork["CEN"] = rowTempWork["CEN"];
                             rowRashodWork["SUMMA"] = rowTempWork["SUMMA"];
-                            rASHODWORKBindingSource.EndEdit();
+                            rowRashodWork.EndEdit();
                         }
                     }
                 }

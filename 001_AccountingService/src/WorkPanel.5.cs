@@ -478,10 +478,10 @@ namespace AccountingService
                                     if (!Convert.IsDBNull(drv2["KOL"]))
                                     {
                                         RASHODPRODUCTrow.KOL = Convert.ToDecimal(drv2["KOL"]);
-                                        // The second quantity is the first one minus OTHOD percent
-                                        // of it. Example: KOL 10 with OTHOD 5 gives 10 - 10*5/100
-                                        // = 9.5.
-                                        RASHODPRODUCTrow.KOLF = Convert.ToDecimal(drv2["KOL"]) - Convert.ToDecimal(drv2["KOL"]) * Convert.ToDecimal(drv3["OTHOD"]) / 100;
+                                        // The second quantity is the first one plus OTHOD percent
+                                        // of it. Example: KOL 10 with OTHOD 5 gives 10 + 10*5/100
+                                        // = 10.5.
+                                        RASHODPRODUCTrow.KOLF = Convert.ToDecimal(drv2["KOL"]) + Convert.ToDecimal(drv2["KOL"]) * Convert.ToDecimal(drv3["OTHOD"]) / 100;
                                     }
                                     serviceDataSet.RASHODPRODUCT.AddRASHODPRODUCTRow(RASHODPRODUCTrow);
                                 }
