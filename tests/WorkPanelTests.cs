@@ -290,13 +290,24 @@ namespace AccountingService.Tests
             Db.Fresh();
             Office s = new Office();
             CardLines(s);
+            // The template that the department copy takes last has no lines.
+            Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, NUM) VALUES (@p0, 'Листовка', 'T-3')", s.Podrazd);
             using (MainWindow p = new MainWindow(s.User))
             {
                 p.Show(2, "butTemplate_Click");
+                // A department copy first, in the same window.
+                p.Click("копироватьШаблоныToolStripMenuItem_Click", f =>
+                {
+                    CopyForm c = (CopyForm)f;
+                    c.cbxPodrazdS.SelectedValue = s.Podrazd;
+                    c.cbxPodrazdNa.SelectedValue = s.Podrazd2;
+                    c.DialogResult = DialogResult.OK;
+                });
+                int last = User.Int("SELECT MAX(TEMPLATE_ID) FROM TEMPLATE");
                 BindingSource bs = p.List("dgSvt");
                 bs.Position = bs.Find("TEMPLATE_ID", s.Card);
                 EditTemplate edit = p.Click("копироватьШаблонtoolStripMenu_Click").Only<EditTemplate>();
-                DataTable copy = Db.Query("SELECT TEMPLATE_ID, PODRAZD_ID, TITLE, NUM, TEHKARTA FROM TEMPLATE WHERE TEMPLATE_ID > @p0", s.Booklet);
+                DataTable copy = Db.Query("SELECT TEMPLATE_ID, PODRAZD_ID, TITLE, NUM, TEHKARTA FROM TEMPLATE WHERE TEMPLATE_ID > @p0", last);
                 Assert.Single(copy.Rows);
                 object id = copy.Rows[0]["TEMPLATE_ID"];
                 Assert.Equal(s.Podrazd + "|Визитка|T-1|Печать в 4 цвета", string.Join("|", copy.Rows[0].ItemArray.Skip(1)));
@@ -619,7 +630,7 @@ namespace AccountingService.Tests
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
-        /// <summary>The calendar shows the user's coming tasks; an item created, moved or deleted there is saved at once,
+        /// <summary>The calendar shows the user's tasks; an item created, moved or deleted there is saved at once,
         /// a double-click opens it, and the next-task box follows the nearest coming task of the user.</summary>
         [Fact]
         public void CalendarTasksOfTheUserAreSavedAsTheyAreCreatedMovedAndDeleted()
@@ -629,7 +640,7 @@ namespace AccountingService.Tests
             DateTime tomorrow = Today.AddDays(1);
             int call = s.Task(s.User, tomorrow.AddHours(10), "Позвонить");
             int later = s.Task(s.User, tomorrow.AddHours(14), "Отвезти макет");
-            s.Task(s.User, Today.AddDays(-1).AddHours(9), "Прошло");
+            int past = s.Task(s.User, Today.AddDays(-1).AddHours(9), "Прошло");
             s.Task(s.Other, tomorrow.AddHours(9), "Чужая задача");
             using (MainWindow p = new MainWindow(s.User))
             {
@@ -637,8 +648,14 @@ namespace AccountingService.Tests
                 Assert.Equal(tomorrow.AddHours(10), p.Get<DateTimePicker>("dtInfoBeg").Value);
                 p.Get<TabControl>("tabGeneral").SelectedIndex = 4;
                 System.Windows.Forms.Calendar.Calendar cal = p.Get<System.Windows.Forms.Calendar.Calendar>("dgTasks");
-                // The user's coming tasks (GetFirstTask leaves the shared list on them).
-                Assert.Equal(new[] { "Отвезти макет", "Позвонить" }, cal.Items.Select(i => i.Text).OrderBy(x => x));
+                // All the user's tasks; a past one is moved and deleted like any other.
+                Assert.Equal(new[] { "Отвезти макет", "Позвонить", "Прошло" }, cal.Items.Select(i => i.Text).OrderBy(x => x));
+                System.Windows.Forms.Calendar.CalendarItem gone = cal.Items.Single(i => i.Text == "Прошло");
+                Assert.Empty(Opened.By(() => cal.MoveItem(gone, Today.AddDays(-1).AddHours(11))).Forms);
+                Assert.Equal(new[] { Today.AddDays(-1).AddHours(11), tomorrow.AddHours(10) }, new[] { past, call }.Select(t => Convert.ToDateTime(Task(t)["DATE_BEG"])));
+                Opened.By(() => cal.DeleteItem(gone), Opened.Yes);
+                Assert.Null(Task(past));
+                Assert.NotNull(Task(call));
 
                 System.Windows.Forms.Calendar.CalendarItem item = null;
                 Assert.Empty(Opened.By(() => item = cal.CreateItem(tomorrow.AddHours(8), tomorrow.AddHours(9), "Планёрка")).Forms);

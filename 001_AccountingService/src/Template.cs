@@ -377,6 +377,8 @@ namespace AccountingService
                 dtBeg.Value = Convert.ToDateTime(drv["DATE_BEG"]);
                 info.Text = Convert.ToString(drv["COMMENT"]);
             }
+            // The calendar shares the list: it shows, moves and deletes every task of the user.
+            tasks.RemoveFilter();
         }
 
         /// <summary>

@@ -259,6 +259,10 @@ namespace AccountingService
 
                         serviceDataSet.TEMPLATEPRODUCT.Clear();
                         serviceDataSet.TEMPLATEWORK.Clear();
+                        // The line filters of the last copied template go, so the lines follow the
+                        // chosen template again.
+                        tEMPLATEPRODUCTBindingSource.RemoveFilter();
+                        tEMPLATEWORKBindingSource.RemoveFilter();
 
                         //обновляем данные с сервера
                         tEMPLATETableAdapter.Fill(serviceDataSet.TEMPLATE);
