@@ -123,23 +123,25 @@ namespace AccountingService.Tests
             p = Printed.Of(() => call.KolIzd(Mar1, Mar31, s.Org, s.Client, s.Podrazd)).Only;
             Assert.Equal(new[] { "02.03|Цех|3" }, p.Rows("RASHOD", "DATE PODRNM KOL_IZD"));
 
+            // The order of 100 gets a second service: its amount still counts once.
+            s.Service(User.Int("SELECT ORDER_ID FROM [ORDER] WHERE SUMMA = 100"), s.Type, s.Card, 1, 2);
             p = Printed.Of(() => call.VolumeClient(Mar1, Mar31, null, null, null)).Only;
             Period(p, "VolumeClient", Mar1, Mar31);
-            Assert.Equal(new[] { "Агентство|2|50", "Клиент|6|150" }, p.Rows("RASHOD", "CLIENTNM KOL_IZD SUM_ZAK"));
+            Assert.Equal(new[] { "Агентство|2|50", "Клиент|7|150" }, p.Rows("RASHOD", "CLIENTNM KOL_IZD SUM_ZAK"));
             p = Printed.Of(() => call.VolumeClient(Mar1, Mar31, s.Org, s.Client, s.Podrazd)).Only;
-            Assert.Equal(new[] { "Клиент|3|100" }, p.Rows("RASHOD", "CLIENTNM KOL_IZD SUM_ZAK"));
+            Assert.Equal(new[] { "Клиент|4|100" }, p.Rows("RASHOD", "CLIENTNM KOL_IZD SUM_ZAK"));
 
             p = Printed.Of(() => call.VolumeMaket(Mar1, Mar31, null, null, null)).Only;
             Period(p, "VolumeMaket", Mar1, Mar31);
-            Assert.Equal(new[] { "Агентство|Буклет|2|50", "Клиент|Буклет|2|20", "Клиент|Визитка|4|130" }, p.Rows("RASHOD", "CLIENTNM MAKNM KOL_IZD SUM_ZAK"));
+            Assert.Equal(new[] { "Агентство|Буклет|2|50", "Клиент|Буклет|2|20", "Клиент|Визитка|5|130" }, p.Rows("RASHOD", "CLIENTNM MAKNM KOL_IZD SUM_ZAK"));
             p = Printed.Of(() => call.VolumeMaket(Mar1, Mar31, s.Org, s.Client, s.Podrazd)).Only;
-            Assert.Equal(new[] { "Клиент|Визитка|3|100" }, p.Rows("RASHOD", "CLIENTNM MAKNM KOL_IZD SUM_ZAK"));
+            Assert.Equal(new[] { "Клиент|Визитка|4|100" }, p.Rows("RASHOD", "CLIENTNM MAKNM KOL_IZD SUM_ZAK"));
 
             p = Printed.Of(() => call.VolumePodrazd(Mar1, Mar31, null, null, null)).Only;
             Period(p, "VolumePodrazd", Mar1, Mar31);
-            Assert.Equal(new[] { "Склад|Буклет|2|20", "Цех|Буклет|2|50", "Цех|Визитка|4|130" }, p.Rows("RASHOD", "PODRNM MAKNM KOL_IZD SUM_ZAK"));
+            Assert.Equal(new[] { "Склад|Буклет|2|20", "Цех|Буклет|2|50", "Цех|Визитка|5|130" }, p.Rows("RASHOD", "PODRNM MAKNM KOL_IZD SUM_ZAK"));
             p = Printed.Of(() => call.VolumePodrazd(Mar1, Mar31, s.Org, s.Client, s.Podrazd)).Only;
-            Assert.Equal(new[] { "Цех|Визитка|3|100" }, p.Rows("RASHOD", "PODRNM MAKNM KOL_IZD SUM_ZAK"));
+            Assert.Equal(new[] { "Цех|Визитка|4|100" }, p.Rows("RASHOD", "PODRNM MAKNM KOL_IZD SUM_ZAK"));
         }
 
         /// <summary>March 2nd: order A (client with address; 3 cards of 2 paper and 0.125 m of paint with

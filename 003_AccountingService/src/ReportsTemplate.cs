@@ -750,10 +750,10 @@ namespace AccountingService
 			table.Clear();
 
 			SqlCeDataAdapter da = new SqlCeDataAdapter(
-				"select k.TITLE CLIENTNM, SUM(r.COUNT) KOL_IZD, SUM(od.SUMMA) SUM_ZAK" +
+				"select k.TITLE CLIENTNM, SUM(r.KOL_IZD) KOL_IZD, SUM(od.SUMMA) SUM_ZAK" +
 				"								  from [ORDER] od " +
 				"								  inner join client k on k.client_id = od.client_id " +
-				"								  inner join rashod r on r.order_id = od.order_id" +
+				"								  inner join (select rs.order_id, SUM(rs.COUNT) KOL_IZD from rashod rs group by rs.order_id) r on r.order_id = od.order_id" +
 				"								  where od.DT >= @dtBeg and od.DT <= @dtEnd",
 				DBConString);
 			
@@ -798,18 +798,17 @@ namespace AccountingService
 		}
 		
 		/// <summary>
-		/// Items and order totals per client and template. The same repetition of od.SUMMA per
-		/// joined row applies.
+		/// Items and order totals per client and template.
 		/// </summary>
 		public void VolumeMaket(DateTime dtBeg, DateTime dtEnd, object org, object client, object podrazd)
 		{
 			table.Clear();
 
 			SqlCeDataAdapter da = new SqlCeDataAdapter(
-				"select k.TITLE CLIENTNM, t.TITLE MAKNM, SUM(r.COUNT) KOL_IZD, SUM(od.SUMMA) SUM_ZAK" +
+				"select k.TITLE CLIENTNM, t.TITLE MAKNM, SUM(r.KOL_IZD) KOL_IZD, SUM(od.SUMMA) SUM_ZAK" +
 				"								  from [ORDER] od " +
 				"								  inner join client k on k.client_id = od.client_id " +
-				"								  inner join rashod r " +
+				"								  inner join (select rs.order_id, rs.template_id, SUM(rs.COUNT) KOL_IZD from rashod rs group by rs.order_id, rs.template_id) r " +
                 "                                                                inner join template t on t.template_id = r.template_id" +
                 "                                                             on r.order_id = od.order_id" +
 				"								  where od.DT >= @dtBeg and od.DT <= @dtEnd",
@@ -863,10 +862,10 @@ namespace AccountingService
 			table.Clear();
 
 			SqlCeDataAdapter da = new SqlCeDataAdapter(
-				"select p.TITLE PODRNM, t.TITLE MAKNM, SUM(r.COUNT) KOL_IZD, SUM(od.SUMMA) SUM_ZAK" +
+				"select p.TITLE PODRNM, t.TITLE MAKNM, SUM(r.KOL_IZD) KOL_IZD, SUM(od.SUMMA) SUM_ZAK" +
 				"								  from [ORDER] od " +
 				"								  inner join podrazd p on p.podrazd_id = od.podrazd_id " +
-				"								  inner join rashod r " +
+				"								  inner join (select rs.order_id, rs.template_id, SUM(rs.COUNT) KOL_IZD from rashod rs group by rs.order_id, rs.template_id) r " +
                 "                                                                inner join template t on t.template_id = r.template_id" +
                 "                                                             on r.order_id = od.order_id" +
 				"								  where od.DT >= @dtBeg and od.DT <= @dtEnd",
