@@ -750,14 +750,27 @@ namespace AccountingService.Tests
         {
             Db.Fresh();
             Office s = new Office();
-            using (MainWindow p = new MainWindow(s.User))
+            Properties.Settings.Default.user = s.User;
+            // Shown as Program.Main shows it; the question is answered Cancel, then OK.
+            bool openAfterCancel = false;
+            int asked = 0;
+            DialogResult shown = DialogResult.None;
+            Opened o = Opened.By(() => { using (WorkPanel wp = new WorkPanel()) shown = wp.ShowDialog(); }, f =>
             {
-                Assert.Equal(new[] { question }, p.Click(item).Messages);
-                Assert.True(p.Form.Visible);
-                Assert.Equal(new[] { question }, p.Click(item, Opened.Yes).Messages);
-                Assert.False(p.Form.Visible);
-                Assert.Equal(result, p.Form.DialogResult);
-            }
+                WorkPanel wp = f as WorkPanel;
+                if (Opened.IsMessage(f) && asked++ > 0) f.DialogResult = DialogResult.OK;
+                else if (wp == null) f.Close();
+                else wp.BeginInvoke((Action)delegate
+                {
+                    ToolStripItem menu = Ui.Get<ToolStripItem>(wp, item.Substring(0, item.Length - "_Click".Length));
+                    menu.PerformClick();
+                    openAfterCancel = wp.Visible;
+                    if (openAfterCancel) menu.PerformClick();
+                });
+            });
+            Assert.Equal(new[] { question, question }, o.Messages);
+            Assert.True(openAfterCancel);
+            Assert.Equal(result, shown);
         }
 
         [Fact]

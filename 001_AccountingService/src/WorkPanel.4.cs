@@ -585,13 +585,18 @@ namespace AccountingService
             // Setting DialogResult before Close lets FormClosing pick the "update from server"
             // prompt.
             this.DialogResult = DialogResult.Retry;
-            this.Close();
+            // Mono closes a modal form as soon as its DialogResult is set, and a cancelled close
+            // resets it to None: the form then stays open.
+            if (this.DialogResult != DialogResult.None)
+                this.Close();
         }
         private void сменитьПользователяToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // OK is the result for a user change; FormClosing asks the user to confirm it.
             this.DialogResult = DialogResult.OK;
-            this.Close();
+            // As above: a close cancelled under Mono leaves the form open.
+            if (this.DialogResult != DialogResult.None)
+                this.Close();
         }
         /// <summary>
         /// Disposes the three grids once a close has been confirmed. This runs inside FormClosing,
