@@ -252,7 +252,7 @@ namespace AccountingService.Tests
             DataTable t = Db.Query(sql);
             string[] rows = new string[t.Rows.Count];
             for (int i = 0; i < rows.Length; i++)
-                rows[i] = string.Join("|", Array.ConvertAll(t.Rows[i].ItemArray, v => Convert.ToString(v is decimal ? ((decimal)v).ToString("0.###") : v)));
+                rows[i] = string.Join("|", Array.ConvertAll(t.Rows[i].ItemArray, Preview.Cell));
             return rows;
         }
 
