@@ -331,8 +331,14 @@ namespace AccountingService.Tests
             Db.Fresh();
             Seed s = new Seed();
             s.Prihod(new DateTime(2026, 1, 5), 100, 10);
-            // An earlier stock-taking of another organisation in the same month.
             int other = Db.Insert("INSERT INTO ORG (TITLE) VALUES ('Склад')");
+            // The first stock-taking of a period: the organisation is open, the lines shut.
+            using (WorkInventory form = new WorkInventory(Beg, End, Day, null, s.User))
+            {
+                User.Open(form);
+                Assert.Equal(new object[] { -1, true, false }, new object[] { Ui.Get<ComboBox>(form, "cbxOrg").SelectedIndex, Ui.Get<ComboBox>(form, "cbxOrg").Enabled, Ui.Get<DataGridView>(form, "dgInventory").Enabled });
+            }
+            // An earlier stock-taking of another organisation in the same month.
             Db.Insert("INSERT INTO INVENTORY (ORG_ID, USER_ID, DT, DT_CHANGE, NUMINV) VALUES (@p0, @p1, @p2, @p2, 'И-0')", other, s.User, new DateTime(2026, 1, 5));
             using (WorkInventory form = new WorkInventory(Beg, End, Day, null, s.User))
             {

@@ -58,6 +58,9 @@ namespace AccountingService
                 }
                 dgInventory.DataSource = iNVENTORYPRODUCTBindingSource;
                 ComboColumnText.Attach(dgInventory);
+                // Mono may move the box to the first organisation and back while the form loads,
+                // announcing only the first move: the lock follows the box's actual choice.
+                oRG_IDComboBox_SelectedIndexChanged(this, EventArgs.Empty);
             }
             catch (Exception ex)
             {
