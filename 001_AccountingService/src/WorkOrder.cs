@@ -386,11 +386,6 @@ namespace AccountingService
         }
 
         /// <summary>
-        /// Copies the chosen preset set into the order. tEMPLATEPERBindingSource follows
-        /// cbxOrderper's current item through its relation, so it lists only that set's rows. Each
-        /// row becomes a RASHOD row with the same type, template, count, marker and NOMER.
-        /// </summary>
-        /// <summary>
         /// Mono forgets the relation of the material and work lines when no service was current
         /// as the form was built; they are bound again once a service row is current.
         /// </summary>
@@ -406,6 +401,11 @@ namespace AccountingService
             rASHODWORKBindingSource.DataSource = rASHODBindingSource;
         }
 
+        /// <summary>
+        /// Copies the chosen preset set into the order. tEMPLATEPERBindingSource follows
+        /// cbxOrderper's current item through its relation, so it lists only that set's rows. Each
+        /// row becomes a RASHOD row with the same type, template, count, marker and NOMER.
+        /// </summary>
         private void butAddTemplateper_Click(object sender, EventArgs e)
         {
             if ((cbxOrderper.SelectedIndex != -1) && (tEMPLATEPERBindingSource.Current != null))
