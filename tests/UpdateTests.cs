@@ -11,51 +11,84 @@ using Xunit;
 
 namespace AccountingService.Tests
 {
-    /// <summary>The update server: serves a folder's files over HTTP on 127.0.0.1 (404 for a missing one)
-    /// and records the paths asked for.</summary>
+    /// <summary>The update server: serves a folder's files on 127.0.0.1 (404 for a missing one), over HTTPS
+    /// with a certificate of its own unless told otherwise, and records the paths asked for. Trust is a
+    /// configuration folder (XDG_CONFIG_HOME) in whose Mono store that certificate is trusted.</summary>
     sealed class FileServer : IDisposable
     {
-        readonly HttpListener listener = new HttpListener();
-        readonly string root;
-        public readonly List<string> Requests = new List<string>();
-        public readonly string Url;
+        const string Script = @"
+import http.server, os, ssl, sys, urllib.parse
+root, port, log, cert = sys.argv[1], int(sys.argv[2]), sys.argv[3], sys.argv[4:]
+class H(http.server.BaseHTTPRequestHandler):
+    def log_message(self, *args): pass
+    def do_GET(self):
+        path = urllib.parse.unquote(self.path)[len('/update/'):]
+        with open(log, 'a') as f: f.write(path + '\n')
+        file = os.path.join(root, path)
+        if not os.path.isfile(file): return self.send_error(404)
+        data = open(file, 'rb').read()
+        self.send_response(200); self.send_header('Content-Length', str(len(data))); self.end_headers(); self.wfile.write(data)
+s = http.server.HTTPServer(('127.0.0.1', port), H)
+if cert:
+    c = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER); c.load_cert_chain(*cert); s.socket = c.wrap_socket(s.socket, server_side=True)
+s.serve_forever()";
 
-        public FileServer(string root)
+        static string trust, certificate, key;
+        readonly Process server;
+        readonly string log = Path.GetTempFileName();
+        public readonly string Url;
+        public static string Trust { get { return trust; } }
+
+        public List<string> Requests
         {
-            this.root = root;
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/update/";
-            probe.Stop();
-            listener.Prefixes.Add(Url);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            get { return File.ReadAllLines(log).ToList(); }
         }
 
-        void Serve()
+        public FileServer(string root, bool https = true)
         {
-            while (true)
+            if (trust == null)
             {
-                HttpListenerContext c;
-                try { c = listener.GetContext(); }
-                catch { return; }
-                string path = Uri.UnescapeDataString(c.Request.Url.AbsolutePath).Substring("/update/".Length);
-                lock (Requests) Requests.Add(path);
-                string file = Path.Combine(root, path);
-                if (File.Exists(file))
-                {
-                    byte[] bytes = File.ReadAllBytes(file);
-                    c.Response.ContentLength64 = bytes.Length;
-                    c.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                }
-                else c.Response.StatusCode = 404;
-                c.Response.Close();
+                string dir = Path.Combine(Path.GetTempPath(), "acc-update-tls-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                certificate = Path.Combine(dir, "cert.pem");
+                key = Path.Combine(dir, "key.pem");
+                Run("openssl", "req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=127.0.0.1 -addext subjectAltName=IP:127.0.0.1 -keyout \"" + key + "\" -out \"" + certificate + "\"");
+                string store = Path.Combine(dir, ".mono", "new-certs", "Trust");
+                Directory.CreateDirectory(store);
+                File.Copy(certificate, Path.Combine(store, Run("openssl", "x509 -noout -subject_hash -in \"" + certificate + "\"").Trim() + ".0"));
+                File.WriteAllText(Path.Combine(dir, "server.py"), Script);
+                trust = dir;
+            }
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Url = (https ? "https" : "http") + "://127.0.0.1:" + port + "/update/";
+            ProcessStartInfo info = new ProcessStartInfo("python3", "\"" + Path.Combine(trust, "server.py") + "\" \"" + root + "\" " + port + " \"" + log + "\"" +
+                (https ? " \"" + certificate + "\" \"" + key + "\"" : "")) { UseShellExecute = false };
+            server = Process.Start(info);
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) return; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+        }
+
+        static string Run(string file, string arguments)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output;
             }
         }
 
         public void Dispose()
         {
-            listener.Close();
+            server.Kill();
+            server.WaitForExit();
+            File.Delete(log);
         }
     }
 
@@ -116,7 +149,9 @@ namespace AccountingService.Tests
         /// <summary>Runs Update in dir until it ends; returns the texts of the message boxes it showed.</summary>
         static string[] RunUpdate(string dir)
         {
-            using (Process p = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "RunUpdate.exe") + "\"") { UseShellExecute = false, WorkingDirectory = dir }))
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "RunUpdate.exe") + "\"") { UseShellExecute = false, WorkingDirectory = dir };
+            info.EnvironmentVariables["XDG_CONFIG_HOME"] = FileServer.Trust;
+            using (Process p = Process.Start(info))
             {
                 if (!p.WaitForExit(60000))
                 {
@@ -174,6 +209,19 @@ namespace AccountingService.Tests
                 Assert.False(File.Exists(Path.Combine(app, "AccINserv.exe")));
                 // The day is not marked as updated, so the next start tries again.
                 Assert.Equal("01.01.2000", File.ReadAllLines(stamp)[0]);
+            }
+        }
+
+        [Fact]
+        public void AnUpdateAddressWithoutHttpsIsRefusedAndNothingIsDownloaded()
+        {
+            using (FileServer server = new FileServer(ServerFiles(), false))
+            {
+                string app = InstallFolder(server.Url);
+                Assert.Equal(new[] { "Обновление загружается только по защищенному протоколу HTTPS!" }, RunUpdate(app));
+                Assert.Empty(server.Requests);
+                Assert.False(File.Exists(Path.Combine(app, "AccINserv.exe")));
+                Assert.False(ProgramStarted(app));
             }
         }
     }

@@ -20,7 +20,7 @@ namespace Update.Properties {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://www.updates.example/update/AccINserv/")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.updates.example/update/AccINserv/")]
         public string updateURL {
             get {
                 return ((string)(this["updateURL"]));

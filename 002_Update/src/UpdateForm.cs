@@ -78,7 +78,8 @@ namespace Update
                 {
                     FileStream f = i.OpenWrite();
                     StreamWriter sw = new StreamWriter(f);
-                    sw.WriteLine(dts.ToShortDateString());
+                    // No date yet: InstallUpdate writes it once an update has succeeded.
+                    sw.WriteLine();
                     sw.Close();
                     f.Close();
                     i.Refresh(); // Mono keeps the "missing" state read by i.Exists and would throw here
@@ -113,6 +114,9 @@ namespace Update
             try
             {
                 Uri res = new Uri(pathURL + ar[files].Replace("\\", "/"));
+                // Only HTTPS, whose server certificate is checked, keeps the files from being
+                // changed on the way.
+                if (res.Scheme != Uri.UriSchemeHttps) throw new WebException("Обновление загружается только по защищенному протоколу HTTPS!");
                 down.DownloadFileAsync(res, pathUPD + ar[files]);
             }
             catch(Exception exc)
