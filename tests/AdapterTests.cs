@@ -152,6 +152,14 @@ namespace AccountingService.Tests
                 Ui.Click(login, "butOk_Click");
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             }
+            // Stored as a hash; a new password typed in the user's card must be confirmed in a box of its own.
+            Assert.NotEqual("pw", Convert.ToString(Db.Scalar("SELECT PASSWORD FROM USERS")));
+            using (EditUser edit = new EditUser(Db.Scalar("SELECT USER_ID FROM USERS")))
+            {
+                edit.Show();
+                Ui.Type(edit, "pASSWORDTextBox", "new");
+                Assert.Contains("Поля 'Пароль' и 'Повтор пароля' должны совпадать", Modal.Run(() => Ui.Click(edit, "butOk_Click")).Texts[0]);
+            }
         }
     }
 }

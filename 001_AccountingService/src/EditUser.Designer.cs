@@ -241,7 +241,6 @@ namespace AccountingService
             // 
             // txtConfirmPassword
             // 
-            this.txtConfirmPassword.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.uSERSBindingSource, "PASSWORD", true));
             this.txtConfirmPassword.Location = new System.Drawing.Point(120, 111);
             this.txtConfirmPassword.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.txtConfirmPassword.MaxLength = 20;

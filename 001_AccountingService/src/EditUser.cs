@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace AccountingService
@@ -7,6 +8,7 @@ namespace AccountingService
     {
         Template temp = new Template();
         object user = 0;
+        string hash;
         public EditUser(object user)
         {
             InitializeComponent();
@@ -25,6 +27,8 @@ namespace AccountingService
                 serviceDataSet.USERS.AddUSERSRow(serviceDataSet.USERS.NewUSERSRow());
                 uSERSBindingSource.MoveLast();
             }
+            // The confirmation starts as the stored password, so a user who keeps it need not retype it.
+            txtConfirmPassword.Text = pASSWORDTextBox.Text;
         }
 
         private void Password_TextChanged(object sender, EventArgs e)
@@ -43,6 +47,14 @@ namespace AccountingService
                 {
                     Validate();
                     this.uSERSBindingSource.EndEdit();
+                    // A new password is stored as its salted hash; a kept one is stored so already.
+                    DataRow row = ((DataRowView)this.uSERSBindingSource.Current).Row;
+                    if (pASSWORDTextBox.Text != hash && (row.RowState == DataRowState.Added || pASSWORDTextBox.Text != Convert.ToString(row["PASSWORD", DataRowVersion.Original])))
+                    {
+                        hash = temp.HashPassword(pASSWORDTextBox.Text);
+                        row["PASSWORD"] = hash;
+                        pASSWORDTextBox.Text = txtConfirmPassword.Text = hash;
+                    }
                     this.tableAdapterManager.UpdateAll(this.serviceDataSet);
                 }
             }
@@ -69,7 +81,7 @@ namespace AccountingService
                 this.tITLETextBox.BackColor = System.Drawing.Color.White;
                 this.lOGINTextBox.BackColor = System.Drawing.Color.White;
             }
-            if (pASSWORDTextBox.Text != txtConfirmPassword.Text)
+            if (pASSWORDTextBox.Text == "" || pASSWORDTextBox.Text != txtConfirmPassword.Text)
             {
                 pASSWORDTextBox.BackColor = System.Drawing.Color.Yellow;
                 txtConfirmPassword.BackColor = System.Drawing.Color.Yellow;

@@ -6,6 +6,8 @@ namespace AccountingService
 {
     public partial class Login : Form
     {
+        Template temp = new Template();
+
         public Login()
         {
             InitializeComponent();
@@ -20,7 +22,7 @@ namespace AccountingService
         {
             foreach (DataRow row in serviceDataSet.USERS.Rows)
             {
-                if (Convert.ToString(row["LOGIN"]) == txtLogin.Text && Convert.ToString(row["PASSWORD"]) == txtPassword.Text)
+                if (Convert.ToString(row["LOGIN"]) == txtLogin.Text && temp.CheckPassword(txtPassword.Text, Convert.ToString(row["PASSWORD"])))
                 {
                     Properties.Settings.Default.user = Convert.ToInt32(row["USER_ID"]);
                     this.DialogResult = DialogResult.OK;

@@ -3013,7 +3013,7 @@ namespace AccountingService {
                 this.columnUSER_ID.Unique = true;
                 this.columnTITLE.MaxLength = 50;
                 this.columnLOGIN.MaxLength = 20;
-                this.columnPASSWORD.MaxLength = 20;
+                this.columnPASSWORD.MaxLength = 100;
                 this.columnEMAIL.MaxLength = 100;
             }
             

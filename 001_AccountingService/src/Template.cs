@@ -145,6 +145,28 @@ namespace AccountingService
             return valid;
         }
 
+        /// <summary>
+        /// The salted hash (PBKDF2) in which a user's password is stored.
+        /// </summary>
+        public string HashPassword(string password)
+        {
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create()) rng.GetBytes(salt);
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(password, salt, 10000))
+                return "PBKDF2$" + Convert.ToBase64String(salt) + "$" + Convert.ToBase64String(kdf.GetBytes(20));
+        }
+
+        /// <summary>
+        /// Whether password is the one stored; a password stored before hashing is compared as it is.
+        /// </summary>
+        public bool CheckPassword(string password, string stored)
+        {
+            string[] part = stored.Split('$');
+            if (part.Length != 3 || part[0] != "PBKDF2") return password == stored;
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(password, Convert.FromBase64String(part[1]), 10000))
+                return Convert.ToBase64String(kdf.GetBytes(20)) == part[2];
+        }
+
         //получение кода для проверки
         public string GetCheckKod()
         {
