@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -265,6 +267,7 @@ namespace AccountingService.Tests
             int order = Db.Insert("INSERT INTO [ORDER] (ORG_ID, CLIENT_ID, PODRAZD_ID, USER_ID, DT, DT_CLOSE, DT_CHANGE, SUMMA) VALUES (@p0, @p1, @p2, @p3, @p4, @p4, @p4, 0)", s.Org, s.Client, s.Podrazd, s.User, Day);
             int rashod = Db.Insert("INSERT INTO RASHOD (ORDER_ID, TYPE_ID, COUNT, NUM, NOMER) VALUES (@p0, @p1, 1, '1', 1)", order, s.Type);
             Db.Insert("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (@p0, @p1, 2, 2.2)", rashod, s.Svt);
+            Db.Insert("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (@p0, @p1, 1, 1)", rashod, s.Svt);
             int editor = Db.Insert("INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Петров', 'petr', '1')");
             using (WorkOrder form = new WorkOrder(Beg, End, Day, order, editor))
             {
@@ -275,22 +278,24 @@ namespace AccountingService.Tests
                 User.Click(form, "butEditWork_Click", d =>
                 {
                     names[0] = Ui.Get<DataGridView>(d, "dgRashodproduct").Rows[0].Cells["sVOISTVAPRODUCTIDDataGridViewComboBoxColumn"].FormattedValue;
+                    User.AddLine(d, "dgWork", "WORK_ID", s.Work, "KOL", 2m);
+                    User.Cell(d, "dgWork", "dgWork_CellValidated", "KOL");
                     DataRowView material = User.Line(d, "dgRashodproduct", 0);
+                    // 2 → 3, and every material is rescaled by 1.5 as the user agrees.
+                    object validating = Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new object[] { 3, 0, 3m }, null);
+                    Modal.Run(() => Ui.Call(d, "dgRashodproduct_CellValidating", Ui.Get<DataGridView>(d, "dgRashodproduct"), validating), f => f.DialogResult = DialogResult.Yes);
                     material["KOL"] = 3m;
                     User.Cell(d, "dgRashodproduct", "dgRashodproduct_CellValidated", "KOL");
                     User.AddLine(d, "dgRashodproduct");
-                    User.AddLine(d, "dgWork", "WORK_ID", s.Work, "KOL", 2m);
-                    User.Cell(d, "dgWork", "dgWork_CellValidated", "KOL");
                     names[1] = Ui.Get<DataGridView>(d, "dgWork").Rows[0].Cells["wORKIDDataGridViewComboBoxColumn"].FormattedValue;
                     User.PressOk(d);
                 });
                 Assert.Equal(new object[] { "Бумага (шт)", "Печать" }, names);
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
-            DataTable m = Db.Query("SELECT * FROM RASHODPRODUCT");
-            Assert.Equal(1, m.Rows.Count);
-            Assert.Equal(3m, Convert.ToDecimal(m.Rows[0]["KOL"]));
-            Assert.Equal(3.3m, Convert.ToDecimal(m.Rows[0]["KOLF"]));
+            DataTable m = Db.Query("SELECT * FROM RASHODPRODUCT ORDER BY RASHODPRODUCT_ID");
+            Assert.Equal(2, m.Rows.Count);
+            Assert.Equal(new[] { 3m, 3.3m, 1.5m, 1.5m }, new[] { m.Rows[0]["KOL"], m.Rows[0]["KOLF"], m.Rows[1]["KOL"], m.Rows[1]["KOLF"] }.Select(o => Convert.ToDecimal(o)));
             DataTable w = Db.Query("SELECT * FROM RASHODWORK WHERE RASHOD_ID = @p0", rashod);
             Assert.Equal(1, w.Rows.Count);
             Assert.Equal(5m, Convert.ToDecimal(w.Rows[0]["CEN"]));

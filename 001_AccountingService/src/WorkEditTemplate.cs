@@ -1737,6 +1737,7 @@ namespace AccountingService {
             if (this.DialogResult == System.Windows.Forms.DialogResult.Cancel) {
                 rASHODBindingSource.CancelEdit();
                 rASHODPRODUCTBindingSource.CancelEdit();
+                rASHODWORKBindingSource.CancelEdit();
             }
         }
 
@@ -1758,16 +1759,14 @@ namespace AccountingService {
                                     // KOL before this line avoids dividing by zero.
                                     decimal kol = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(dr["KOL"]);
                                     for (int i = 0; i < rASHODPRODUCTBindingSource.Count; i++) {
-                                        // Walking the list by Position leaves the last row current
-                                        // when the loop ends.
-                                        rASHODPRODUCTBindingSource.Position = i;
-                                        dr = (DataRowView)rASHODPRODUCTBindingSource.Current;
+                                        // The rows are read by index, so the edited row stays
+                                        // current for the recalculation that follows.
+                                        dr = (DataRowView)rASHODPRODUCTBindingSource[i];
                                         if (!Convert.IsDBNull(dr["KOL"]) && !Convert.IsDBNull(dr["SVOISTVAPRODUCT_ID"])) {
-                                            // Scaled values are rounded to 2 places, although the
-                                            // column edits and shows 3.
-                                            dr["KOL"] = decimal.Round(Convert.ToDecimal(dr["KOL"]) * kol, 2);
-                                            dr["KOLF"] = decimal.Round(Convert.ToDecimal(dr["KOLF"]) * kol, 2);
-                                            rASHODPRODUCTBindingSource.EndEdit();
+                                            // Scaled values keep the column's 3 places.
+                                            dr["KOL"] = decimal.Round(Convert.ToDecimal(dr["KOL"]) * kol, 3);
+                                            dr["KOLF"] = decimal.Round(Convert.ToDecimal(dr["KOLF"]) * kol, 3);
+                                            dr.EndEdit();
                                         }
                                     }
                                 }
