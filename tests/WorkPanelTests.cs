@@ -353,7 +353,11 @@ namespace AccountingService.Tests
             int card2 = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, NUM) VALUES (@p0, 'Визитка', 'T-1')", s.Podrazd2);
             using (MainWindow p = new MainWindow(s.User))
             {
+                // The template list was left searched for another template.
+                p.Show(2, "butTemplate_Click");
+                p.Get<TextBox>("txtSvtSearch").Text = "Буклет";
                 p.Show(2, "butOrderper_Click");
+                p.Get<TextBox>("txtSvtSearch").Text = "";
                 Opened o = p.Click("копироватьЗаказToolStripMenuItem_Click", f =>
                 {
                     CopyForm c = f as CopyForm;
@@ -385,6 +389,7 @@ namespace AccountingService.Tests
             // The material's actual quantity with its 10 % waste, as the order holds it.
             Db.Scalar("UPDATE RASHODPRODUCT SET KOLF = 1.65 WHERE RASHOD_ID = @p0", rashod);
             s.Job(rashod, 2);
+            Db.Scalar("UPDATE [ORDER] SET DT_CLOSE = NULL WHERE ORDER_ID = @p0", s.Order2);
             DateTime day = First.AddDays(9);
             using (MainWindow p = new MainWindow(s.User))
             {
@@ -414,6 +419,11 @@ namespace AccountingService.Tests
                 DataTable work = Db.Query("SELECT WORK_ID, KOL, CEN, SUMMA FROM RASHODWORK WHERE RASHOD_ID = @p0", copied);
                 Assert.Equal(new[] { s.Work + "|2|5|10" }, work.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Preview.Cell))));
                 Assert.Contains(Convert.ToInt32(c0["ORDER_ID"]), p.Keys("dgWork"));
+
+                // An order without a close date is copied without one.
+                bs.Position = bs.Find("ORDER_ID", s.Order2);
+                Assert.Empty(p.Click("копироватьНаДатуToolStripMenuItem_Click", f => { ((CopyForm)f).dtCopy.Value = day; f.DialogResult = DialogResult.OK; }).Messages);
+                Assert.Equal(DBNull.Value, Db.Scalar("SELECT DT_CLOSE FROM [ORDER] WHERE ORDER_ID > @p0 AND CLIENT_ID = @p1", c0["ORDER_ID"], s.Client2));
             }
         }
 

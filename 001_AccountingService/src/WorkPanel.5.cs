@@ -88,8 +88,8 @@ namespace AccountingService
                     // copies exactly that template's materials.
                     tEMPLATEPRODUCTTableAdapter.FillCopy(serviceDataSet.TEMPLATEPRODUCT,Convert.ToInt32(drv["TEMPLATE_ID"]));
                     // Rows are read by moving Position and taking Current. The loop bound is the
-                    // binding source count, so rows added by the loop may be counted too.
-                    for (int i = 0; i < tEMPLATEPRODUCTBindingSource.Count; i++)
+                    // count before the loop, so rows added by the loop are not copied again.
+                    for (int i = 0, count = tEMPLATEPRODUCTBindingSource.Count; i < count; i++)
                     {
                         tEMPLATEPRODUCTBindingSource.Position = i;
                         DataRowView drv1 = (DataRowView)tEMPLATEPRODUCTBindingSource.Current;
@@ -107,7 +107,7 @@ namespace AccountingService
 
                     // Same pattern for the work rows of the source template.
                     tEMPLATEWORKTableAdapter.FillCopy(serviceDataSet.TEMPLATEWORK, Convert.ToInt32(drv["TEMPLATE_ID"]));
-                    for (int i = 0; i < tEMPLATEWORKBindingSource.Count; i++)
+                    for (int i = 0, count = tEMPLATEWORKBindingSource.Count; i < count; i++)
                     {
                         tEMPLATEWORKBindingSource.Position = i;
                         DataRowView drv1 = (DataRowView)tEMPLATEWORKBindingSource.Current;
@@ -333,12 +333,12 @@ namespace AccountingService
                             {
                                 tEMPLATEPERBindingSource.Position = i;
                                 DataRowView drv1 = (DataRowView)tEMPLATEPERBindingSource.Current;
-                                // Moves to the linked source template so its TITLE and NUM can be
-                                // read.
-                                tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", drv1["TEMPLATE_ID"]);
+                                // The linked source template is read from the table, where the
+                                // template list's search or department filter cannot hide it.
+                                DataRow source = serviceDataSet.TEMPLATE.Rows.Find(drv1["TEMPLATE_ID"]);
                                 // Finds the matching template in the target department by equal
                                 // TITLE and NUM. Quotes are doubled for the filter literal.
-                                DataRow[] drv2 = serviceDataSet.TEMPLATE.Select("PODRAZD_ID = " + CopySt.cbxPodrazdNa.SelectedValue + " AND TITLE = '" + Convert.ToString(((DataRowView)tEMPLATEBindingSource.Current)["TITLE"]).Replace("'", "''") + "' AND NUM = '" + Convert.ToString(((DataRowView)tEMPLATEBindingSource.Current)["NUM"]).Replace("'", "''") + "'");
+                                DataRow[] drv2 = serviceDataSet.TEMPLATE.Select("PODRAZD_ID = " + CopySt.cbxPodrazdNa.SelectedValue + " AND TITLE = '" + Convert.ToString(source["TITLE"]).Replace("'", "''") + "' AND NUM = '" + Convert.ToString(source["NUM"]).Replace("'", "''") + "'");
                                 // Only matched links are copied. If several templates match, the
                                 // first one returned is used.
                                 if (drv2.Length != 0)
@@ -356,7 +356,7 @@ namespace AccountingService
                                     if (!Convert.IsDBNull(drv1["NOMER"])) TEMPLATEPErrow.NOMER = Convert.ToInt32(drv1["NOMER"]);
                                     serviceDataSet.TEMPLATEPER.AddTEMPLATEPERRow(TEMPLATEPErrow);
                                 }
-                                else log = log + " - Наименование готового заказа:" + drv["TITLE"] + " Изделие:" + ((DataRowView)tEMPLATEBindingSource.Current)["TITLE"] + "\r\n";
+                                else log = log + " - Наименование готового заказа:" + drv["TITLE"] + " Изделие:" + source["TITLE"] + "\r\n";
                             }
                             pb.Value += 1;
                         }
@@ -444,7 +444,7 @@ namespace AccountingService
                             // set to now.
                             ORDERrow.USER_ID = Convert.ToInt32(user);
                             ORDERrow.DT_CHANGE = DateTime.Now;
-                            ORDERrow.DT_CLOSE = Convert.ToDateTime(drv["DT_CLOSE"]);
+                            if (!Convert.IsDBNull(drv["DT_CLOSE"])) ORDERrow.DT_CLOSE = Convert.ToDateTime(drv["DT_CLOSE"]);
                             serviceDataSet.ORDER.AddORDERRow(ORDERrow);
 
                             pb.Value = 0;
