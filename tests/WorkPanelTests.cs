@@ -539,6 +539,24 @@ namespace AccountingService.Tests
             }
         }
 
+        [Fact]
+        public void TheBalanceAtADateIgnoresAStockTakingLaterInItsMonth()
+        {
+            Db.Fresh();
+            Office s = new Office();
+            Db.Scalar("UPDATE INVENTORY SET DT = @p0 WHERE INVENTORY_ID = @p1", First.AddDays(1), s.Inventory1);
+            using (MainWindow p = new MainWindow(s.User))
+            {
+                p.Get<TabControl>("tabGeneral").SelectedIndex = 1;
+                p.Get<DateTimePicker>("dtThis").Value = First;
+                p.Pick("cbxOrg", s.Org);
+                decimal[] late = Balance(PrintAll(p, s, "nSaldoVed")["nSaldoVed"], "SALDO", "SUMMA");
+                Db.Scalar("DELETE FROM INVENTORYPRODUCT WHERE INVENTORY_ID = @p0", s.Inventory1);
+                Db.Scalar("DELETE FROM INVENTORY WHERE INVENTORY_ID = @p0", s.Inventory1);
+                Assert.Equal(Balance(PrintAll(p, s, "nSaldoVed")["nSaldoVed"], "SALDO", "SUMMA"), late);
+            }
+        }
+
         static string[] Shown(ContextMenuStrip menu)
         {
             return menu.Items.Cast<ToolStripItem>().Where(i => i.Available).Select(i => i.Text).ToArray();

@@ -246,9 +246,9 @@ namespace AccountingService
                     {
                         oRGBindingSource.Position = i;
                         DataRowView row = (DataRowView)oRGBindingSource.Current;
-                        // The inventory is looked up against the period end, while the balance
-                        // itself is taken at the single date in dtThis.
-                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtEnd.Value));
+                        // The inventory is looked up against the same single date in dtThis at
+                        // which the balance itself is taken.
+                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
                         if (tID != null)
                         {
                             if (serviceDataSet.SALDO.Rows.Count == 0)
