@@ -684,6 +684,12 @@ namespace AccountingService.Tests
                 Opened.By(() => cal.DeleteItem(gone), Opened.Yes);
                 Assert.Null(Task(past));
                 Assert.NotNull(Task(call));
+                // An item that holds no task (its save failed) moves and goes without touching any task.
+                System.Windows.Forms.Calendar.CalendarItem loose = new System.Windows.Forms.Calendar.CalendarItem(cal, tomorrow.AddHours(1), tomorrow.AddHours(2), "Без записи");
+                cal.Items.Add(loose);
+                Opened.By(() => cal.MoveItem(loose, tomorrow.AddHours(3)));
+                Opened.By(() => cal.DeleteItem(loose), Opened.Yes);
+                Assert.Equal(new[] { tomorrow.AddHours(10), tomorrow.AddHours(14) }, new[] { call, later }.Select(t => Convert.ToDateTime(Task(t)["DATE_BEG"])));
 
                 System.Windows.Forms.Calendar.CalendarItem item = null;
                 Assert.Empty(Opened.By(() => item = cal.CreateItem(tomorrow.AddHours(8), tomorrow.AddHours(9), "Планёрка")).Forms);

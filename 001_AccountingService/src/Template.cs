@@ -348,8 +348,10 @@ namespace AccountingService
         /// <param name="tasks"></param>
         public void UpdateItem(System.Windows.Forms.Calendar.CalendarItem item, BindingSource tasks)
         {
-            tasks.Position = tasks.Find("TASK_ID", item.Tag);
-            DataRowView drv = (DataRowView)tasks.Current;
+            // An item without a task of its own (Find gives -1) changes no task.
+            int position = tasks.Find("TASK_ID", item.Tag);
+            tasks.Position = position;
+            DataRowView drv = position < 0 ? null : (DataRowView)tasks.Current;
             if (drv != null)
             {
                 drv["DATE_BEG"] = item.StartDate;
@@ -366,8 +368,10 @@ namespace AccountingService
         /// <param name="tasks"></param>
         public void DeleteItem(System.Windows.Forms.Calendar.CalendarItem item, BindingSource tasks)
         {
-            tasks.Position = tasks.Find("TASK_ID", item.Tag);
-            DataRowView drv = (DataRowView)tasks.Current;
+            // An item without a task of its own (Find gives -1) deletes no task.
+            int position = tasks.Find("TASK_ID", item.Tag);
+            tasks.Position = position;
+            DataRowView drv = position < 0 ? null : (DataRowView)tasks.Current;
             if(drv != null)
             {
                 try
