@@ -230,8 +230,11 @@ namespace AccountingService.Tests
             int tpl2 = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, NUM) VALUES (@p0, 'Буклет', 'B2')", s.Podrazd);
             Db.Insert("INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (@p0, @p1, 1, 1.1), (@p0, @p2, 3, 3)", tpl2, s.Svt, svt2);
             Db.Insert("INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (@p0, @p1, 1, 5, 5), (@p0, @p2, 2, 3, 6)", tpl2, s.Work, work2);
+            // A third with a work and no material.
+            int tpl3 = Db.Insert("INSERT INTO TEMPLATE (PODRAZD_ID, TITLE, NUM) VALUES (@p0, 'Ламинация', 'L3')", s.Podrazd);
+            Db.Insert("INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (@p0, @p1, 1, 3, 3)", tpl3, work2);
             int op = Db.Insert("INSERT INTO ORDERPER (ORG_ID, PODRAZD_ID, TITLE) VALUES (@p0, @p1, 'Набор')", s.Org, s.Podrazd);
-            Db.Insert("INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (@p0, @p1, @p2, 2, '1', 1), (@p0, @p1, @p3, 1, '2', 2)", op, s.Type, tpl, tpl2);
+            Db.Insert("INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (@p0, @p1, @p2, 2, '1', 1), (@p0, @p1, @p3, 1, '2', 2), (@p0, @p1, @p4, 1, '3', 3)", op, s.Type, tpl, tpl2, tpl3);
             using (WorkOrder form = new WorkOrder(Beg, End, Day, null, s.User))
             {
                 User.Open(form);
@@ -240,11 +243,15 @@ namespace AccountingService.Tests
                 User.Pick(form, "cbxClient", s.Client);
                 User.Pick(form, "cbxOrderper", op);
                 Ui.Click(form, "butAddTemplateper_Click");
+                // Delete typed in the comment box removes no service.
+                form.ActiveControl = Ui.Get<TextBox>(form, "txtComment");
+                Ui.Call(form, "WorkOrder_KeyDown", form, new KeyEventArgs(Keys.Delete));
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
             Assert.Equal(new[] { tpl + "|2|" + s.Svt + "|2.2", tpl2 + "|1|" + s.Svt + "|1.1", tpl2 + "|1|" + svt2 + "|3" },
                 Rows("SELECT r.TEMPLATE_ID, r.COUNT, p.SVOISTVAPRODUCT_ID, p.KOLF FROM RASHOD r JOIN RASHODPRODUCT p ON p.RASHOD_ID = r.RASHOD_ID ORDER BY r.TEMPLATE_ID, p.SVOISTVAPRODUCT_ID"));
-            Assert.Equal(new[] { tpl + "|" + s.Work + "|5", tpl2 + "|" + s.Work + "|5", tpl2 + "|" + work2 + "|6" },
+            Assert.Equal(3, User.Int("SELECT COUNT(*) FROM RASHOD"));
+            Assert.Equal(new[] { tpl + "|" + s.Work + "|5", tpl2 + "|" + s.Work + "|5", tpl2 + "|" + work2 + "|6", tpl3 + "|" + work2 + "|3" },
                 Rows("SELECT r.TEMPLATE_ID, w.WORK_ID, w.SUMMA FROM RASHOD r JOIN RASHODWORK w ON w.RASHOD_ID = r.RASHOD_ID ORDER BY r.TEMPLATE_ID, w.WORK_ID"));
         }
 

@@ -222,7 +222,8 @@ namespace AccountingService
                     butAddWork_Click(sender, e);
                     break;
                 case Keys.Delete:
-                    butDelWork_Click(sender, e);
+                    // Only from the service list, not while text is typed elsewhere.
+                    if (ActiveControl == dgTemplateper) butDelWork_Click(sender, e);
                     break;
             }
         }

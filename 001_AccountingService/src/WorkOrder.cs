@@ -431,8 +431,6 @@ namespace AccountingService
                     tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", rowTempPer["TEMPLATE_ID"]);
                     DataRowView rowTemplate = (DataRowView)tEMPLATEBindingSource.Current;
 
-                    // Works are copied only inside this check, so a template with no materials
-                    // adds no works.
                     if (tEMPLATEPRODUCTBindingSource.Current != null)
                     {
                         for (int j = 0; j < tEMPLATEPRODUCTBindingSource.Count; j++)
@@ -455,20 +453,20 @@ namespace AccountingService
                             rowRashodPr["KOLF"] = rowTempPr["KOLF"];
                             rowRashodPr.EndEdit();
                         }
+                    }
 
-                        for (int j = 0; j < tEMPLATEWORKBindingSource.Count; j++)
-                        {
-                            tEMPLATEWORKBindingSource.Position = j;
-                            DataRowView rowTempWork = (DataRowView)tEMPLATEWORKBindingSource.Current;
+                    for (int j = 0; j < tEMPLATEWORKBindingSource.Count; j++)
+                    {
+                        tEMPLATEWORKBindingSource.Position = j;
+                        DataRowView rowTempWork = (DataRowView)tEMPLATEWORKBindingSource.Current;
 
-                            DataRowView rowRashodWork = (DataRowView)rASHODWORKBindingSource.AddNew();
-                            rowRashodWork["RASHOD_ID"] = rowRashod["RASHOD_ID"];
-                            rowRashodWork["WORK_ID"] = rowTempWork["WORK_ID"];
-                            rowRashodWork["KOL"] = rowTempWork["KOL"];
-                            rowRashodWork["CEN"] = rowTempWork["CEN"];
-                            rowRashodWork["SUMMA"] = rowTempWork["SUMMA"];
-                            rowRashodWork.EndEdit();
-                        }
+                        DataRowView rowRashodWork = (DataRowView)rASHODWORKBindingSource.AddNew();
+                        rowRashodWork["RASHOD_ID"] = rowRashod["RASHOD_ID"];
+                        rowRashodWork["WORK_ID"] = rowTempWork["WORK_ID"];
+                        rowRashodWork["KOL"] = rowTempWork["KOL"];
+                        rowRashodWork["CEN"] = rowTempWork["CEN"];
+                        rowRashodWork["SUMMA"] = rowTempWork["SUMMA"];
+                        rowRashodWork.EndEdit();
                     }
                 }
             }  
@@ -536,7 +534,8 @@ namespace AccountingService
             {
                 case Keys.F3: butAddWork_Click(sender, e); break;
                 case Keys.F4: butEditWork_Click(sender, e); break;
-                case Keys.Delete: butDelWork_Click(sender, e); break;
+                // Delete removes a service only from the service list, not while text is typed elsewhere.
+                case Keys.Delete: if (ActiveControl == dgBlud) butDelWork_Click(sender, e); break;
             }
         }
 

@@ -54,7 +54,8 @@ namespace AccountingService
                     this.butEdit_Click(sender, e);
                     break;
                 case Keys.Delete:
-                    this.butDel_Click(sender, e);
+                    // Not while text is typed in a search box.
+                    if (!(ActiveControl is TextBoxBase)) this.butDel_Click(sender, e);
                     break;
             }
         }
