@@ -75,6 +75,7 @@ namespace AccountingService
                 tEMPLATEPERBindingSource.EndEdit();
                 // Runs before UpdateAll so that, when the order row is inserted, it is given the
                 // id read back from the database.
+                oRDERPERTableAdapter.Adapter.RowUpdated -= OnRowUpdated;
                 oRDERPERTableAdapter.Adapter.RowUpdated += OnRowUpdated;
                 tableAdapterManager.UpdateAll(serviceDataSet);
             }

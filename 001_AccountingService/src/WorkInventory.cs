@@ -106,6 +106,7 @@ namespace AccountingService
                 SetChanges();
                 iNVENTORYBindingSource.EndEdit();
                 iNVENTORYPRODUCTBindingSource.EndEdit();
+                iNVENTORYTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 iNVENTORYTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.serviceDataSet);
             }
@@ -130,13 +131,13 @@ namespace AccountingService
                     pr["DT_CHANGE"] = DateTime.Now;
                 }
             }
-            ServiceDataSet.INVENTORYPRODUCTDataTable spc = (ServiceDataSet.INVENTORYPRODUCTDataTable)serviceDataSet.INVENTORYPRODUCT.GetChanges(DataRowState.Modified);
+            ServiceDataSet.INVENTORYPRODUCTDataTable spc = (ServiceDataSet.INVENTORYPRODUCTDataTable)serviceDataSet.INVENTORYPRODUCT.GetChanges(DataRowState.Modified | DataRowState.Added);
             if (spc != null)
             {
                 for (int i = 0; i < spc.Rows.Count; i++)
                 {
-                    // A changed product line stamps its parent inventory row, so the header shows
-                    // the editor even when only quantities were edited.
+                    // A changed or added product line stamps its parent inventory row, so the
+                    // header shows the editor even when only the lines were edited.
                     iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", spc.Rows[i]["INVENTORY_ID"]);
                     DataRowView pr = (DataRowView)iNVENTORYBindingSource.Current;
                     pr["USER_ID"] = user;

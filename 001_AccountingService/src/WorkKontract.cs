@@ -106,7 +106,8 @@ namespace AccountingService
 
                 // The handler must be attached before UpdateAll so it sees the inserts. It runs
                 // for each inserted contract and writes the value returned by GetIDKontract into
-                // that row's KONTRACT_ID. Each click adds one more subscription.
+                // that row's KONTRACT_ID. An earlier click's subscription is removed first.
+                kONTRACTTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 kONTRACTTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 tableAdapterManager.UpdateAll(serviceDataSet);
             }
@@ -157,15 +158,15 @@ namespace AccountingService
                 }
             }
 
-            ServiceDataSet.KONTRACTPRODUCTDataTable dtKONTRACTPRODUCT = (ServiceDataSet.KONTRACTPRODUCTDataTable)serviceDataSet.KONTRACTPRODUCT.GetChanges(DataRowState.Modified);
+            ServiceDataSet.KONTRACTPRODUCTDataTable dtKONTRACTPRODUCT = (ServiceDataSet.KONTRACTPRODUCTDataTable)serviceDataSet.KONTRACTPRODUCT.GetChanges(DataRowState.Modified | DataRowState.Added);
             if (dtKONTRACTPRODUCT != null)
             {
                 int i;
                 DataRowView dvKONTRACTPRODUCT;
                 for (i = 0; i < dtKONTRACTPRODUCT.Rows.Count; i++)
                 {
-                    // For a modified line item, the stamp goes on its parent contract, not on the
-                    // line itself.
+                    // For a modified or added line item, the stamp goes on its parent contract, not
+                    // on the line itself.
                     kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", dtKONTRACTPRODUCT.Rows[i]["KONTRACT_ID"]);
                     dvKONTRACTPRODUCT = (DataRowView)kONTRACTBindingSource.Current;
 

@@ -116,8 +116,11 @@ namespace AccountingService
                 // Each handler fires once per saved row. Only on an insert does it overwrite the
                 // row's key with what that table adapter's GetID query returns, so the row then
                 // holds the key read back after the insert rather than the one it had in memory.
+                oRDERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdatedOrder);
                 oRDERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdatedOrder);
+                rASHODTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdatedRashod);
                 rASHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdatedRashod);
+                rASHODPRODUCTTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdatedRashodproduct);
                 rASHODPRODUCTTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdatedRashodproduct);
 
                 tableAdapterManager.UpdateAll(serviceDataSet);
@@ -146,9 +149,9 @@ namespace AccountingService
         }
         /// <summary>
         /// Stamps the current user and time on every order touched: a modified order itself, the
-        /// order of a modified RASHOD row, and the order above a modified RASHODPRODUCT row.
-        /// GetChanges returns null when nothing is modified, and it leaves out added and deleted
-        /// rows. Each lookup moves oRDERBindingSource, so the last stamped order ends up current.
+        /// order of a modified or added RASHOD row, and the order above a modified or added
+        /// RASHODPRODUCT row. GetChanges returns null when nothing matches; deleted rows are left
+        /// out. Each lookup moves oRDERBindingSource, so the last stamped order ends up current.
         /// </summary>
         private void SetChanges()
         {
@@ -166,7 +169,7 @@ namespace AccountingService
 
             //RASHOD
             ServiceDataSet.RASHODDataTable changesRashod = 
-                (ServiceDataSet.RASHODDataTable)serviceDataSet.RASHOD.GetChanges(DataRowState.Modified);
+                (ServiceDataSet.RASHODDataTable)serviceDataSet.RASHOD.GetChanges(DataRowState.Modified | DataRowState.Added);
             if (changesRashod != null)
                 for (int i = 0; i < changesRashod.Rows.Count; i++)
                 {
@@ -178,7 +181,7 @@ namespace AccountingService
 
             //RASHODPRODUCT
             ServiceDataSet.RASHODPRODUCTDataTable changesRashodproduct = 
-                (ServiceDataSet.RASHODPRODUCTDataTable)serviceDataSet.RASHODPRODUCT.GetChanges(DataRowState.Modified);
+                (ServiceDataSet.RASHODPRODUCTDataTable)serviceDataSet.RASHODPRODUCT.GetChanges(DataRowState.Modified | DataRowState.Added);
             if (changesRashodproduct != null)
                 for (int i = 0; i < changesRashodproduct.Rows.Count; i++)
                 {

@@ -75,6 +75,7 @@ namespace AccountingService
                 {
                     // After each insert into TEMPLATE, this handler reads the database-generated
                     // key and writes it back into the row.
+                    tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplate);
                     tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplate);
                     DataRowView drv = (DataRowView)tEMPLATEBindingSource.Current;
                     ServiceDataSet.TEMPLATERow TEMPLATErow = serviceDataSet.TEMPLATE.NewTEMPLATERow();
@@ -194,6 +195,7 @@ namespace AccountingService
                         // picked by filter inside the loop.
                         tEMPLATEPRODUCTTableAdapter.Fill(this.serviceDataSet.TEMPLATEPRODUCT);
                         tEMPLATEWORKTableAdapter.Fill(this.serviceDataSet.TEMPLATEWORK);
+                        tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         // Limits the list to the source department. Count then gives the number of
                         // templates to copy and the progress bar maximum.
@@ -314,6 +316,7 @@ namespace AccountingService
                         tEMPLATEPERTableAdapter.Fill(serviceDataSet.TEMPLATEPER);
                         // After each ORDERPER insert, this handler writes the generated key back
                         // into the row.
+                        oRDERPERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERBindingSource.Filter = "PODRAZD_ID = " + CopySt.cbxPodrazdS.SelectedValue;
                         pb.Maximum = oRDERPERBindingSource.Count;
@@ -427,7 +430,9 @@ namespace AccountingService
                             rASHODWORKTableAdapter.FillByDate(serviceDataSet.RASHODWORK, dtBeg.Value, dtEnd.Value);
                             // Both the order and the item tables need their generated keys written
                             // back, because each is the parent of the next level.
+                            oRDERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
                             oRDERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
+                            rASHODTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
                             rASHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
 
                             pb.Maximum = rASHODBindingSource.Count;

@@ -85,7 +85,9 @@ namespace AccountingService
                 SetChanges();
                 pRIHODBindingSource.EndEdit();
                 pRIHODPRODUCTBindingSource.EndEdit();
+                pRIHODTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 pRIHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                pRIHODPRODUCTTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdatedProduct);
                 pRIHODPRODUCTTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdatedProduct);
                 tableAdapterManager.UpdateAll(serviceDataSet);
             }
@@ -130,10 +132,9 @@ namespace AccountingService
                 }
             }
             ServiceDataSet.PRIHODPRODUCTDataTable dtppc;
-            // A modified line item stamps its parent header, not itself. Only Modified rows are
-            // picked up; new headers already got their stamp in
-            // pRIHODBindingSource_CurrentChanged.
-            dtppc = (ServiceDataSet.PRIHODPRODUCTDataTable)serviceDataSet.PRIHODPRODUCT.GetChanges(DataRowState.Modified);
+            // A modified or added line item stamps its parent header, not itself; new headers
+            // already got their stamp in pRIHODBindingSource_CurrentChanged.
+            dtppc = (ServiceDataSet.PRIHODPRODUCTDataTable)serviceDataSet.PRIHODPRODUCT.GetChanges(DataRowState.Modified | DataRowState.Added);
             if (dtppc != null)
             {
                 for (int i = 0; i < dtppc.Rows.Count; i++)
