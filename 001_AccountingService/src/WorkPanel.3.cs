@@ -284,6 +284,7 @@ namespace AccountingService
                                 RefreshDictionary();
                                 oRDERTableAdapter.FillByDate(serviceDataSet.ORDER, dtBeg.Value, dtEnd.Value);
                             }
+                            fa.Dispose();
                         }
                         if (butPrihod.BackColor == Color.Gold)
                         {
@@ -300,6 +301,7 @@ namespace AccountingService
                                 pRIHODTableAdapter.FillByDate(serviceDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 sVOISTVAPRODUCTTableAdapter.Fill(serviceDataSet.SVOISTVAPRODUCT);
                             }
+                            fb.Dispose();
                         }
                         if (butKontract.BackColor == Color.Gold)
                         {
@@ -313,6 +315,7 @@ namespace AccountingService
                                 kONTRACTTableAdapter.Fill(this.serviceDataSet.KONTRACT);// не привязан по условию
                                 pRIHODTableAdapter.FillByDate(serviceDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                             }
+                            fba.Dispose();
                         }
                         if (butInv.BackColor == Color.Gold)
                         {
@@ -322,6 +325,7 @@ namespace AccountingService
                                 RefreshDictionary();
                                 iNVENTORYTableAdapter.FillByDate(serviceDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
                             }
+                            fc.Dispose();
                         }
                         butAddWork.BackColor = Color.White;
                         break;
@@ -338,6 +342,7 @@ namespace AccountingService
                                 eDIZMTableAdapter.Fill(serviceDataSet.EDIZM);
                                 sVOISTVAPRODUCTTableAdapter.Fill(serviceDataSet.SVOISTVAPRODUCT);
                             }
+                            fd.Dispose();
                         }
                         if (butTemplate.BackColor == Color.Gold)
                         {
@@ -347,6 +352,7 @@ namespace AccountingService
                                 RefreshDictionary();
                                 tEMPLATETableAdapter.Fill(serviceDataSet.TEMPLATE);
                             }
+                            fe.Dispose();
                         }
                         if (butOrderper.BackColor == Color.Gold)
                         {
@@ -356,6 +362,7 @@ namespace AccountingService
                                 RefreshDictionary();
                                 oRDERPERTableAdapter.Fill(serviceDataSet.ORDERPER);
                             }
+                            ff.Dispose();
                         }
                         butAddSvt.BackColor = Color.White;
                         break;

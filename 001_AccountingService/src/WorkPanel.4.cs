@@ -50,6 +50,7 @@ namespace AccountingService
                                 // period. The position is then set from that result.
                                 oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", order_id);
                             }
+                            wrkResult.Dispose();
                         }
                         if (butPrihod.BackColor == Color.Gold && pRIHODBindingSource.Current != null)
                         {
@@ -69,6 +70,7 @@ namespace AccountingService
                                 sVOISTVAPRODUCTTableAdapter.Fill(this.serviceDataSet.SVOISTVAPRODUCT);
                                 pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", prihod_id);
                             }
+                            wrkResult.Dispose();
                         }
                         if (butKontract.BackColor == Color.Gold && kONTRACTBindingSource.Current != null)
                         {
@@ -84,6 +86,7 @@ namespace AccountingService
                                 pRIHODTableAdapter.FillByDate(serviceDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", kontract_id);
                             }
+                            wrkResult.Dispose();
                         }
                         if (butInv.BackColor == Color.Gold && iNVENTORYBindingSource.Current != null)
                         {
@@ -95,6 +98,7 @@ namespace AccountingService
                                 iNVENTORYTableAdapter.FillByDate(serviceDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
                                 iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", inventory_id);
                             }
+                            wrkResult.Dispose();
                         }
                         butKorWork.BackColor = Color.White;
                         break;
@@ -115,6 +119,7 @@ namespace AccountingService
                                 sVOISTVAPRODUCTTableAdapter.Fill(this.serviceDataSet.SVOISTVAPRODUCT);
                                 sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", svStID);
                             }
+                            edResult.Dispose();
                         }
                         if (butTemplate.BackColor == Color.Gold && tEMPLATEBindingSource.Current != null)
                         {
@@ -126,6 +131,7 @@ namespace AccountingService
                                 tEMPLATETableAdapter.Fill(serviceDataSet.TEMPLATE);
                                 tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", template_id);
                             }
+                            edResult.Dispose();
                         }
                         if (butOrderper.BackColor == Color.Gold && oRDERPERBindingSource.Current != null)
                         {
@@ -137,6 +143,7 @@ namespace AccountingService
                                 oRDERPERTableAdapter.Fill(serviceDataSet.ORDERPER);
                                 oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", orderP_id);
                             }
+                            edResult.Dispose();
                         }
                         butKorSvt.BackColor = Color.White;
                         break;

@@ -154,6 +154,7 @@ namespace AccountingService
                             // database key.
                             tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", template);
                         }
+                        ETForm.Dispose();
                     }
                 }
             }
