@@ -18,12 +18,12 @@ namespace AccountingService
 		{
 			try
 			{
-				// A malformed string or an unreachable server throws, and the catch below shows
-				// its message.
+				// The builder quotes each field, so a value with ';' or '=' stays one value. An
+				// unreachable server throws, and the catch below shows its message.
 				var sqlConnection =
-					new System.Data.SqlClient.SqlConnection(string.Format(
-						"server={0};database={1};user={2};password={3}", txtServer.Text, txtBase.Text, txtLogin.Text,
-						txtPassword.Text));
+					new System.Data.SqlClient.SqlConnection(new System.Data.SqlClient.SqlConnectionStringBuilder {
+						DataSource = txtServer.Text, InitialCatalog = txtBase.Text, UserID = txtLogin.Text,
+						Password = txtPassword.Text }.ConnectionString);
 				sqlConnection.Open();
 				// The connection stays open until this box is dismissed.
 				MessageBox.Show(@"Настройка успешна!", @"Успешно!");

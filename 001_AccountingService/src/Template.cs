@@ -36,7 +36,7 @@ namespace AccountingService
                 {
                     MessageBox.Show("Сервер не смог обработать сообщение!", "Ошибка!");
                 }
-
+                client.Close();
             }
             catch
             {
@@ -435,6 +435,7 @@ namespace AccountingService
                     retu = true;
                 }
                 rowtask["IMPORT_ID"] = id;
+                client.Close();
             }
             catch { }
             return retu;
@@ -450,6 +451,7 @@ namespace AccountingService
             {
                 ProgramWSClient client = new ProgramWSClient();
                 client.remove(id, Properties.Settings.Default.application);
+                client.Close();
             }
             catch { }
         }

@@ -243,7 +243,11 @@ namespace AccountingService
                 txtSvtSearch.Text = "";
                 txtNumSearch.Text = "";
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+            }
         }
 
         private void Search_TextChanged(object sender, EventArgs e)

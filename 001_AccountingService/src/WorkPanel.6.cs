@@ -215,6 +215,8 @@ namespace AccountingService
             }
             catch (Exception ex)
             {
+                // A half-filled balance is not printed as if it were complete.
+                serviceDataSet.SALDO.Clear();
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     temp.SendSupport(ex.Message, ex.StackTrace);
@@ -310,6 +312,8 @@ namespace AccountingService
             }
             catch (Exception ex)
             {
+                // A half-filled balance is not printed as if it were complete.
+                serviceDataSet.SALDO.Clear();
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     temp.SendSupport(ex.Message, ex.StackTrace);
@@ -407,6 +411,8 @@ namespace AccountingService
             }
             catch (Exception ex)
             {
+                // A half-filled balance is not printed as if it were complete.
+                serviceDataSet.SALDO.Clear();
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     temp.SendSupport(ex.Message, ex.StackTrace);
