@@ -2,17 +2,13 @@ using System;
 using System.Data;
 using System.Text;
 using System.Drawing;
-using System.Net.Mail;
-using System.Net.Mime;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using Microsoft.Win32;
 using System.IO;
-using System.Globalization;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using System.Management;
-using System.ServiceModel;
 using AccountingService.Services;
 
 namespace AccountingService
@@ -414,7 +410,7 @@ namespace AccountingService
         /// <param name="rowuser"></param>
         public bool ImportTask(DataRow rowtask, DataRowView rowuser)
         {
-            bool retu = false;
+            bool imported = false;
             string id = "";
             try
             {
@@ -432,13 +428,13 @@ namespace AccountingService
 
                 if (client.import(info, ref id) == 0)
                 {
-                    retu = true;
+                    imported = true;
                 }
                 rowtask["IMPORT_ID"] = id;
                 client.Close();
             }
             catch { }
-            return retu;
+            return imported;
         }
 
         /// <summary>

@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using AccountingService.ServiceDataSetTableAdapters;
-using System.Data.SqlServerCe;
 namespace AccountingService {
     /// <summary>
     /// This dialog edits one RASHOD row of an order, together with its material rows and work rows.

@@ -357,7 +357,7 @@ namespace AccountingService
             this.cbxOrg.Size = new System.Drawing.Size(250, 24);
             this.cbxOrg.TabIndex = 3;
             this.cbxOrg.ValueMember = "ORG_ID";
-            this.cbxOrg.SelectedIndexChanged += new System.EventHandler(this.oRG_IDComboBox_SelectedIndexChanged);
+            this.cbxOrg.SelectedIndexChanged += new System.EventHandler(this.cbxOrg_SelectedIndexChanged);
             // 
             // oRGBindingSource
             // 

@@ -12,14 +12,14 @@ namespace AccountingService
         private DateTime dtEnd;
         Template temp = new Template();
         private Object date;
-        private Object invetory;
+        private Object inventory;
         private Object user;
 
-        public WorkInventory(DateTime dtBeg, DateTime dtEnd, Object date, Object invetory, Object user)
+        public WorkInventory(DateTime dtBeg, DateTime dtEnd, Object date, Object inventory, Object user)
         {
             InitializeComponent();
             this.date = date;
-            this.invetory = invetory;
+            this.inventory = inventory;
             this.user = user;
             this.dtBeg = dtBeg;
             this.dtEnd = dtEnd;
@@ -41,9 +41,9 @@ namespace AccountingService
                 // Mono's grid does not follow a relation whose parent list was empty when it was
                 // bound: it lets go of the lines while the stock-taking is chosen.
                 dgInventory.DataSource = null;
-                if (invetory != null)
+                if (inventory != null)
                 {
-                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
+                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", inventory);
                 }
                 else
                 {
@@ -60,7 +60,7 @@ namespace AccountingService
                 ComboColumnText.Attach(dgInventory);
                 // Mono may move the box to the first organisation and back while the form loads,
                 // announcing only the first move: the lock follows the box's actual choice.
-                oRG_IDComboBox_SelectedIndexChanged(this, EventArgs.Empty);
+                cbxOrg_SelectedIndexChanged(this, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -72,10 +72,10 @@ namespace AccountingService
         {
             // Balances start from the organisation's last inventory before the document date if
             // one exists, otherwise from all its stock as of the date.
-            object t_id=sALDOTableAdapter.GetLastInventory(Convert.ToInt32(cbxOrg.SelectedValue),Convert.ToDateTime(dTDateTimePicker.Value));
-            if (t_id != null)
+            object lastInventoryId=sALDOTableAdapter.GetLastInventory(Convert.ToInt32(cbxOrg.SelectedValue),dTDateTimePicker.Value);
+            if (lastInventoryId != null)
             {
-                sALDOTableAdapter.FillInventory(serviceDataSet.SALDO,Convert.ToInt32(t_id),Convert.ToDateTime(date));
+                sALDOTableAdapter.FillInventory(serviceDataSet.SALDO,Convert.ToInt32(lastInventoryId),Convert.ToDateTime(date));
             }
             else
             {
@@ -160,7 +160,7 @@ namespace AccountingService
                 iNVENTORYBindingSource.EndEdit();
             }
         }
-        private void oRG_IDComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbxOrg_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbxOrg.SelectedIndex != -1)
             {

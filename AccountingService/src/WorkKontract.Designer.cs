@@ -432,7 +432,7 @@ namespace AccountingService
             this.dgKontract.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgKontract.Size = new System.Drawing.Size(660, 372);
             this.dgKontract.TabIndex = 2;
-            this.dgKontract.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgKontrakt_CellValidated);
+            this.dgKontract.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgKontract_CellValidated);
             this.dgKontract.DataError += new DataGridViewDataErrorEventHandler(dgKontract_DataError);
             // 
             // kONTRACTPRODUCTIDDataGridViewTextBoxColumn

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 
@@ -122,10 +121,9 @@ namespace AccountingService
 
         private void CheckChanges()
         {
-            ServiceDataSet.KONTRACTPRODUCTDataTable kontractLine = serviceDataSet.KONTRACTPRODUCT;
             // Calling Delete on rows that were only added removes them outright. Loaded rows are
             // deleted in the database on save.
-            DataRow[] dr = kontractLine.Select("SVOISTVAPRODUCT_ID IS NULL");
+            DataRow[] dr = serviceDataSet.KONTRACTPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL");
             if (dr.Length > 0)
             {
                 int i;
@@ -162,16 +160,16 @@ namespace AccountingService
             if (dtKONTRACTPRODUCT != null)
             {
                 int i;
-                DataRowView dvKONTRACTPRODUCT;
+                DataRowView dvKONTRACT;
                 for (i = 0; i < dtKONTRACTPRODUCT.Rows.Count; i++)
                 {
                     // For a modified or added line item, the stamp goes on its parent contract, not
                     // on the line itself.
                     kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", dtKONTRACTPRODUCT.Rows[i]["KONTRACT_ID"]);
-                    dvKONTRACTPRODUCT = (DataRowView)kONTRACTBindingSource.Current;
+                    dvKONTRACT = (DataRowView)kONTRACTBindingSource.Current;
 
-                    dvKONTRACTPRODUCT["USER_ID"] = user;
-                    dvKONTRACTPRODUCT["DT_CHANGE"] = DateTime.Now;
+                    dvKONTRACT["USER_ID"] = user;
+                    dvKONTRACT["DT_CHANGE"] = DateTime.Now;
                 }
             }
         }
@@ -184,7 +182,7 @@ namespace AccountingService
             }
         }
 
-        private void dgKontrakt_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgKontract_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // Events raised while the form lacks focus, such as while Load fills the tables, are
             // ignored. Shown calls SelectChange once to set the starting state.

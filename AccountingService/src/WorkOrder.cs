@@ -26,7 +26,7 @@ namespace AccountingService
             this.date = date;
             this.order = order;
             this.user = user;
-            this.dtBeg = dtBeg; ;
+            this.dtBeg = dtBeg;
             this.dtEnd = dtEnd;
         }
 
@@ -138,9 +138,7 @@ namespace AccountingService
         /// </summary>
         private void CheckChanges()
         {
-            String[] aChangesRow = { "SVOISTVAPRODUCT_ID IS NULL" };
-
-            DataRow[] dr = serviceDataSet.RASHODPRODUCT.Select(aChangesRow[0]);
+            DataRow[] dr = serviceDataSet.RASHODPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL");
             if (dr.Length > 0)
             {
                 for (int i = 0; i < dr.Length; i++)
@@ -299,18 +297,18 @@ namespace AccountingService
 
                 // Reads the next row, then steps back so the selected row is current again.
                 rASHODBindingSource.MoveNext();
-                DataRowView rashod_1 = (DataRowView)rASHODBindingSource.Current;
+                DataRowView neighbour = (DataRowView)rASHODBindingSource.Current;
                 rASHODBindingSource.MovePrevious();
                 DataRowView rashod = (DataRowView)rASHODBindingSource.Current;
 
                 // The list is sorted by TYPE_ID then NOMER, so swapping NOMER moves a row only
                 // among rows of the same type, and at a type boundary nothing happens. For
                 // example, two rows of one type with NOMER 2 and 3 trade numbers and re-sort.
-                if (rashod["TYPE_ID"].ToString() == rashod_1["TYPE_ID"].ToString())
+                if (rashod["TYPE_ID"].ToString() == neighbour["TYPE_ID"].ToString())
                 {
                     tmp = rashod["NOMER"];
-                    rashod["NOMER"] = rashod_1["NOMER"];
-                    rashod_1["NOMER"] = tmp;
+                    rashod["NOMER"] = neighbour["NOMER"];
+                    neighbour["NOMER"] = tmp;
                     rASHODBindingSource.EndEdit();
                 }
             }
@@ -322,17 +320,17 @@ namespace AccountingService
                 Object tmp = null;
 
                 rASHODBindingSource.MovePrevious();
-                DataRowView rashod_1 = (DataRowView)rASHODBindingSource.Current;
+                DataRowView neighbour = (DataRowView)rASHODBindingSource.Current;
                 rASHODBindingSource.MoveNext();
                 DataRowView rashod = (DataRowView)rASHODBindingSource.Current;
 
                 // Mirror of butDown_Click: the row above must share TYPE_ID for the swap to take
                 // place.
-                if (rashod["TYPE_ID"].ToString() == rashod_1["TYPE_ID"].ToString())
+                if (rashod["TYPE_ID"].ToString() == neighbour["TYPE_ID"].ToString())
                 {
                     tmp = rashod["NOMER"];
-                    rashod["NOMER"] = rashod_1["NOMER"];
-                    rashod_1["NOMER"] = tmp;
+                    rashod["NOMER"] = neighbour["NOMER"];
+                    neighbour["NOMER"] = tmp;
                     rASHODBindingSource.EndEdit();
                 }
             }
@@ -432,7 +430,6 @@ namespace AccountingService
                     // Moving tEMPLATEBindingSource to this row's template makes tEMPLATEPRODUCT
                     // and tEMPLATEWORK list that template's materials and works.
                     tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", rowTempPer["TEMPLATE_ID"]);
-                    DataRowView rowTemplate = (DataRowView)tEMPLATEBindingSource.Current;
 
                     if (tEMPLATEPRODUCTBindingSource.Current != null)
                     {
@@ -445,7 +442,6 @@ namespace AccountingService
                             DataRowView sv = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
 
                             eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", sv["EDIZM_ID"]);
-                            DataRowView ed = (DataRowView)eDIZMBindingSource.Current;
 
                             DataRowView rowRashodPr = (DataRowView)rASHODPRODUCTBindingSource.AddNew();
                             // Links the material to the new service row's RASHOD_ID, which

@@ -1,12 +1,8 @@
 using System;
 using System.Data.SqlServerCe;
-using System.Diagnostics;
 using System.Windows.Forms;
-using System.Runtime.ExceptionServices;
 using System.Data;
 using System.Drawing;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Drawing.Imaging;
 
 namespace AccountingService {
     public partial class WorkPanel : Form {
@@ -137,7 +133,7 @@ namespace AccountingService {
                                 break;
                         }
                         break;
-                    // Unlike the other tabs, this one does not call RefreshSources before it
+                    // Unlike tabs 0 to 2, this one does not call RefreshSources before it
                     // rebuilds its list.
                     case 3:
                         switch (indexbut) {
@@ -356,7 +352,7 @@ namespace AccountingService {
         /// This adds a combo column that shows the value member as a name from the lookup source;
         /// DisplayStyle Nothing draws it as plain text, with no drop-down arrow.
         /// </summary>
-        private void AddColumnComboBox(DataGridView data, string id, string value, string head, object sourse,
+        private void AddColumnComboBox(DataGridView data, string id, string value, string head, object source,
             DataGridViewContentAlignment align, bool fill) {
             // The column is disposed when this block ends, after it has already been added to the
             // grid, so the grid holds a disposed column; keep this in mind before relying on it
@@ -370,7 +366,7 @@ namespace AccountingService {
                     column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 }
                 column.DataPropertyName = id;
-                column.DataSource = sourse;
+                column.DataSource = source;
                 column.DisplayMember = value;
                 // ValueMember uses the same name as DataPropertyName, so the lookup source must
                 // have a key column with exactly this name.

@@ -26,7 +26,7 @@ namespace AccountingService
             // gives LIKE '%%', which matches every row with a non-null TITLE, so templates are
             // always filtered.
             tEMPLATEBindingSource.Filter = "TITLE LIKE '%" + txtSvtSearch.Text.Replace("'", "''") + "%'";
-            // A SelectedIndex of -1 means no unit is chosen, so no unit condition is added.
+            // A SelectedIndex of -1 means no department is chosen, so no department condition is added.
             // Otherwise the selected value is appended unquoted and compared as a number.
             if (cbxPodrazd.SelectedIndex != -1)
                 tEMPLATEBindingSource.Filter += " AND PODRAZD_ID = " + cbxPodrazd.SelectedValue;
@@ -44,8 +44,8 @@ namespace AccountingService
             AddColumnComboBox(dgSvt, "PODRAZD_ID", "TITLE", "Подразделение", pODRAZDBindingSource, DataGridViewContentAlignment.MiddleLeft, true);
             dgSvt.DataSource = oRDERPERBindingSource;
             dgSvt.Columns["ORDERPER_ID"].Visible = false;
-            // Unlike the reference books, personnel orders always get a TITLE filter, even when
-            // the search box is empty. The organisation and unit conditions below are joined with
+            // Unlike the reference books, ready-made orders always get a TITLE filter, even when
+            // the search box is empty. The organisation and department conditions below are joined with
             // AND.
             oRDERPERBindingSource.Filter = "TITLE LIKE '%" + txtSvtSearch.Text.Replace("'", "''") + "%'";
             if (cbxOrg.SelectedIndex != -1)
@@ -426,13 +426,13 @@ namespace AccountingService
                         break;
                 }
             }
-            catch (Exception q)
+            catch (Exception ex)
             {
                 // The user chooses whether the error message and stack trace go to support.
                 // Nothing is sent on Cancel.
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    temp.SendSupport(q.Message, q.StackTrace);
+                    temp.SendSupport(ex.Message, ex.StackTrace);
                 }
                 // It is not known which tab threw, so all three add buttons are returned to White.
                 butAddSpr.BackColor = Color.White;

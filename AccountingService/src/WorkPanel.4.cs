@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Management;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace AccountingService
@@ -261,7 +259,7 @@ namespace AccountingService
                 {
                     temp.SendSupport(ex.Message, ex.StackTrace);
                 }
-                // All three tab highlights are reset because the failing tab is not tracked.
+                // All three edit buttons are reset because the failing tab is not tracked.
                 butKorWork.BackColor = Color.White;
                 butKorSvt.BackColor = Color.White;
                 butKorSpr.BackColor = Color.White;
@@ -552,7 +550,7 @@ namespace AccountingService
             catch (Exception ex)
             {
                 // Reached only for errors outside the inner delete blocks, such as a failing
-                // confirmation or a cast error.
+                // confirmation dialog.
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     temp.SendSupport(ex.Message, ex.StackTrace);

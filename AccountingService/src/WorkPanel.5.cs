@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using AccountingService.ServiceDataSetTableAdapters;
 
 namespace AccountingService
 {
@@ -20,7 +19,7 @@ namespace AccountingService
         }
 
         /// <summary>
-        /// Same right-click selection as for dgWork, for the services grid.
+        /// Same right-click selection as for dgWork, for the properties grid.
         /// </summary>
         private void dgSvt_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -348,18 +347,18 @@ namespace AccountingService
                                 // first one returned is used.
                                 if (drv2.Length != 0)
                                 {
-                                    ServiceDataSet.TEMPLATEPERRow TEMPLATEPErrow = serviceDataSet.TEMPLATEPER.NewTEMPLATEPERRow();
+                                    ServiceDataSet.TEMPLATEPERRow TEMPLATEPERrow = serviceDataSet.TEMPLATEPER.NewTEMPLATEPERRow();
                                     // Uses the new order's in-memory key, replaced on insert by
                                     // OnRowCopyOrderper.
-                                    TEMPLATEPErrow.ORDERPER_ID = ORDERPERrow.ORDERPER_ID;
-                                    if (!Convert.IsDBNull(drv1["TYPE_ID"])) TEMPLATEPErrow.TYPE_ID = Convert.ToInt32(drv1["TYPE_ID"]);
+                                    TEMPLATEPERrow.ORDERPER_ID = ORDERPERrow.ORDERPER_ID;
+                                    if (!Convert.IsDBNull(drv1["TYPE_ID"])) TEMPLATEPERrow.TYPE_ID = Convert.ToInt32(drv1["TYPE_ID"]);
                                     // The link points to the target department's template, not the
                                     // source one.
-                                    if (!Convert.IsDBNull(drv2[0]["TEMPLATE_ID"])) TEMPLATEPErrow.TEMPLATE_ID = Convert.ToInt32(drv2[0]["TEMPLATE_ID"]);
-                                    if (!Convert.IsDBNull(drv1["COUNT"])) TEMPLATEPErrow.COUNT = Convert.ToInt32(drv1["COUNT"]);
-                                    TEMPLATEPErrow.NUM = Convert.ToString(drv1["NUM"]);
-                                    if (!Convert.IsDBNull(drv1["NOMER"])) TEMPLATEPErrow.NOMER = Convert.ToInt32(drv1["NOMER"]);
-                                    serviceDataSet.TEMPLATEPER.AddTEMPLATEPERRow(TEMPLATEPErrow);
+                                    if (!Convert.IsDBNull(drv2[0]["TEMPLATE_ID"])) TEMPLATEPERrow.TEMPLATE_ID = Convert.ToInt32(drv2[0]["TEMPLATE_ID"]);
+                                    if (!Convert.IsDBNull(drv1["COUNT"])) TEMPLATEPERrow.COUNT = Convert.ToInt32(drv1["COUNT"]);
+                                    TEMPLATEPERrow.NUM = Convert.ToString(drv1["NUM"]);
+                                    if (!Convert.IsDBNull(drv1["NOMER"])) TEMPLATEPERrow.NOMER = Convert.ToInt32(drv1["NOMER"]);
+                                    serviceDataSet.TEMPLATEPER.AddTEMPLATEPERRow(TEMPLATEPERrow);
                                 }
                                 else log = log + " - Наименование готового заказа:" + drv["TITLE"] + " Изделие:" + source["TITLE"] + "\r\n";
                             }

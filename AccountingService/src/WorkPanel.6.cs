@@ -138,7 +138,7 @@ namespace AccountingService
                         // The latest inventory up to the period end is the starting point. When an
                         // organisation has no inventory, the *All query is used with the
                         // organisation id instead of the inventory id.
-                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtEnd.Value));
+                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), dtEnd.Value);
                         if (tID != null)
                         {
                             // The first organisation that returns rows fills SALDO directly. Later
@@ -147,12 +147,12 @@ namespace AccountingService
                             if (serviceDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillOborot(serviceDataSet.SALDO, Convert.ToInt32(tID), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillOborot(saldo, Convert.ToInt32(tID), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
                         else
@@ -160,12 +160,12 @@ namespace AccountingService
                             if (serviceDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillOborotAll(serviceDataSet.SALDO, Convert.ToInt32(row["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillOborotAll(saldo, Convert.ToInt32(row["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
                         if (saldo.Rows.Count != 0)
@@ -250,29 +250,29 @@ namespace AccountingService
                         DataRowView row = (DataRowView)oRGBindingSource.Current;
                         // The inventory is looked up against the same single date in dtThis at
                         // which the balance itself is taken.
-                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
+                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), dtThis.Value);
                         if (tID != null)
                         {
                             if (serviceDataSet.SALDO.Rows.Count == 0)
                             {
                                 // The balance is computed for the single date in dtThis, not for
                                 // the begin–end range used by the turnover report.
-                                sALDOTableAdapter.FillSaldo(serviceDataSet.SALDO, Convert.ToInt32(tID), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldo(serviceDataSet.SALDO, Convert.ToInt32(tID), dtThis.Value);
                             }
                             else
                             {
-                                sALDOTableAdapter.FillSaldo(saldo, Convert.ToInt32(tID), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldo(saldo, Convert.ToInt32(tID), dtThis.Value);
                             }
                         }
                         else
                         {
                             if (serviceDataSet.SALDO.Rows.Count == 0)
                             {
-                                sALDOTableAdapter.FillSaldoAll(serviceDataSet.SALDO, Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldoAll(serviceDataSet.SALDO, Convert.ToInt32(row["ORG_ID"]), dtThis.Value);
                             }
                             else
                             {
-                                sALDOTableAdapter.FillSaldoAll(saldo, Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtThis.Value));
+                                sALDOTableAdapter.FillSaldoAll(saldo, Convert.ToInt32(row["ORG_ID"]), dtThis.Value);
                             }
                         }
                         // The merge is the same as in the turnover report. Quantities and sums are
@@ -342,18 +342,18 @@ namespace AccountingService
                     {
                         oRGBindingSource.Position = i;
                         DataRowView row = (DataRowView)oRGBindingSource.Current;
-                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), Convert.ToDateTime(dtEnd.Value));
+                        object tID = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(row["ORG_ID"]), dtEnd.Value);
                         if (tID != null)
                         {
                             if (serviceDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillJurnal(serviceDataSet.SALDO, Convert.ToInt32(tID), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillJurnal(saldo, Convert.ToInt32(tID), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
                         else
@@ -361,12 +361,12 @@ namespace AccountingService
                             if (serviceDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillJurnalAll(serviceDataSet.SALDO, Convert.ToInt32(row["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillJurnalAll(saldo, Convert.ToInt32(row["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
                         if (saldo.Rows.Count != 0)
@@ -788,9 +788,9 @@ namespace AccountingService
                 // editing.
                 if (e.Item.Tag != null)
                 {
-                    using (EditTask task = new EditTask(e.Item.Tag, user))
+                    using (EditTask edittask = new EditTask(e.Item.Tag, user))
                     {
-                        if (task.ShowDialog() == DialogResult.OK)
+                        if (edittask.ShowDialog() == DialogResult.OK)
                         {
                             // After the edit dialog saves, the user's tasks are read again from
                             // the database. The calendar and info panel are then rebuilt from the

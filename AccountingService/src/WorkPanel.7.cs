@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.Calendar;
-using AccountingService;
 
 namespace AccountingService
 {

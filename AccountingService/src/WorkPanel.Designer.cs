@@ -172,7 +172,7 @@ namespace AccountingService
             this.butProduct = new System.Windows.Forms.Button();
             this.butWork = new System.Windows.Forms.Button();
             this.tabCalendar = new System.Windows.Forms.TabPage();
-            this.sсCalendar = new System.Windows.Forms.SplitContainer();
+            this.scCalendar = new System.Windows.Forms.SplitContainer();
             this.pnlCalendar = new System.Windows.Forms.Panel();
             this.gbInfo = new System.Windows.Forms.GroupBox();
             this.lbTaskBeg = new System.Windows.Forms.Label();
@@ -285,10 +285,10 @@ namespace AccountingService
             this.pnlUpSpr.SuspendLayout();
             this.pnlLeftSpr.SuspendLayout();
             this.tabCalendar.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sсCalendar)).BeginInit();
-            this.sсCalendar.Panel1.SuspendLayout();
-            this.sсCalendar.Panel2.SuspendLayout();
-            this.sсCalendar.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.scCalendar)).BeginInit();
+            this.scCalendar.Panel1.SuspendLayout();
+            this.scCalendar.Panel2.SuspendLayout();
+            this.scCalendar.SuspendLayout();
             this.pnlCalendar.SuspendLayout();
             this.gbInfo.SuspendLayout();
             this.pnlTask.SuspendLayout();
@@ -1666,21 +1666,21 @@ namespace AccountingService
             // 
             // tabCalendar
             // 
-            this.tabCalendar.Controls.Add(this.sсCalendar);
+            this.tabCalendar.Controls.Add(this.scCalendar);
             this.tabCalendar.ImageIndex = 4;
             this.tabCalendar.Name = "tabCalendar";
             this.tabCalendar.Text = "Календарь";
             this.tabCalendar.UseVisualStyleBackColor = true;
             // 
-            // sсCalendar: the month and the next task on the left, the tasks on the right
+            // scCalendar: the month and the next task on the left, the tasks on the right
             // 
-            this.sсCalendar.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.sсCalendar.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            this.sсCalendar.Name = "sсCalendar";
-            this.sсCalendar.Panel1.Controls.Add(this.pnlCalendar);
-            this.sсCalendar.Panel2.Controls.Add(this.pnlTask);
-            this.sсCalendar.Size = new System.Drawing.Size(1000, 500);
-            this.sсCalendar.SplitterDistance = 260;
+            this.scCalendar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.scCalendar.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.scCalendar.Name = "scCalendar";
+            this.scCalendar.Panel1.Controls.Add(this.pnlCalendar);
+            this.scCalendar.Panel2.Controls.Add(this.pnlTask);
+            this.scCalendar.Size = new System.Drawing.Size(1000, 500);
+            this.scCalendar.SplitterDistance = 260;
             // 
             // pnlCalendar
             // 
@@ -1818,10 +1818,10 @@ namespace AccountingService
             this.pnlUpSpr.PerformLayout();
             this.pnlLeftSpr.ResumeLayout(false);
             this.tabCalendar.ResumeLayout(false);
-            this.sсCalendar.Panel1.ResumeLayout(false);
-            this.sсCalendar.Panel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sсCalendar)).EndInit();
-            this.sсCalendar.ResumeLayout(false);
+            this.scCalendar.Panel1.ResumeLayout(false);
+            this.scCalendar.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.scCalendar)).EndInit();
+            this.scCalendar.ResumeLayout(false);
             this.pnlCalendar.ResumeLayout(false);
             this.gbInfo.ResumeLayout(false);
             this.gbInfo.PerformLayout();

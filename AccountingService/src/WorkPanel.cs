@@ -201,7 +201,7 @@ namespace AccountingService
         private Label lbTaskBeg;
         private DateTimePicker dtInfoBeg;
         private TextBox txtInfo;
-        private SplitContainer sсCalendar;
+        private SplitContainer scCalendar;
         private Panel pnlTask;
         private System.Windows.Forms.Calendar.Calendar dgTasks;
         private Panel pnlCalendar;
