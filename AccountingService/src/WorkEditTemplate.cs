@@ -58,9 +58,9 @@ namespace AccountingService {
         private System.Windows.Forms.DataGridViewTextBoxColumn rASHODWORKIDDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn rASHODIDDataGridViewTextBoxColumn1;
         private System.Windows.Forms.DataGridViewComboBoxColumn wORKIDDataGridViewComboBoxColumn;
-        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn kOLDataGridViewNumericBoxColumn;
-        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn cENDataGridViewNumericBoxColumn;
-        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn sUMMADataGridViewNumericBoxColumn;
+        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn kOLDataGridViewNumericUpDownColumn;
+        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn cENDataGridViewNumericUpDownColumn;
+        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn sUMMADataGridViewNumericUpDownColumn;
 
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
@@ -147,9 +147,9 @@ namespace AccountingService {
 			this.rASHODWORKIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.rASHODIDDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.wORKIDDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-			this.kOLDataGridViewNumericBoxColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
-			this.cENDataGridViewNumericBoxColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
-			this.sUMMADataGridViewNumericBoxColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+			this.kOLDataGridViewNumericUpDownColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+			this.cENDataGridViewNumericUpDownColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+			this.sUMMADataGridViewNumericUpDownColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
 			pnlDown.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.serviceDataSet)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).BeginInit();
@@ -507,9 +507,9 @@ namespace AccountingService {
             this.rASHODWORKIDDataGridViewTextBoxColumn,
             this.rASHODIDDataGridViewTextBoxColumn1,
             this.wORKIDDataGridViewComboBoxColumn,
-            this.kOLDataGridViewNumericBoxColumn,
-            this.cENDataGridViewNumericBoxColumn,
-            this.sUMMADataGridViewNumericBoxColumn});
+            this.kOLDataGridViewNumericUpDownColumn,
+            this.cENDataGridViewNumericUpDownColumn,
+            this.sUMMADataGridViewNumericUpDownColumn});
 			this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.dgWork.DataSource = this.rASHODWORKBindingSource;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -773,62 +773,62 @@ namespace AccountingService {
 			this.wORKIDDataGridViewComboBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.wORKIDDataGridViewComboBoxColumn.ValueMember = "WORK_ID";
 			// 
-			// kOLDataGridViewNumericBoxColumn
+			// kOLDataGridViewNumericUpDownColumn
 			// 
-			this.kOLDataGridViewNumericBoxColumn.DataPropertyName = "KOL";
-            this.kOLDataGridViewNumericBoxColumn.DecimalPlaces = 3;
+			this.kOLDataGridViewNumericUpDownColumn.DataPropertyName = "KOL";
+            this.kOLDataGridViewNumericUpDownColumn.DecimalPlaces = 3;
 			dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomRight;
 			dataGridViewCellStyle9.Format = "N3";
-			this.kOLDataGridViewNumericBoxColumn.DefaultCellStyle = dataGridViewCellStyle9;
-			this.kOLDataGridViewNumericBoxColumn.HeaderText = "Количество";
-			this.kOLDataGridViewNumericBoxColumn.Maximum = new decimal(new int[] {
+			this.kOLDataGridViewNumericUpDownColumn.DefaultCellStyle = dataGridViewCellStyle9;
+			this.kOLDataGridViewNumericUpDownColumn.HeaderText = "Количество";
+			this.kOLDataGridViewNumericUpDownColumn.Maximum = new decimal(new int[] {
             1215752191,
             23,
             0,
             0});
-			this.kOLDataGridViewNumericBoxColumn.MinimumWidth = 120;
-			this.kOLDataGridViewNumericBoxColumn.Name = "kOLDataGridViewNumericBoxColumn";
-			this.kOLDataGridViewNumericBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.kOLDataGridViewNumericBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.kOLDataGridViewNumericBoxColumn.Width = 120;
+			this.kOLDataGridViewNumericUpDownColumn.MinimumWidth = 120;
+			this.kOLDataGridViewNumericUpDownColumn.Name = "kOLDataGridViewNumericUpDownColumn";
+			this.kOLDataGridViewNumericUpDownColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.kOLDataGridViewNumericUpDownColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.kOLDataGridViewNumericUpDownColumn.Width = 120;
 			// 
-			// cENDataGridViewNumericBoxColumn
+			// cENDataGridViewNumericUpDownColumn
 			// 
-			this.cENDataGridViewNumericBoxColumn.DataPropertyName = "CEN";
-			this.cENDataGridViewNumericBoxColumn.DecimalPlaces = 2;
+			this.cENDataGridViewNumericUpDownColumn.DataPropertyName = "CEN";
+			this.cENDataGridViewNumericUpDownColumn.DecimalPlaces = 2;
 			dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomRight;
 			dataGridViewCellStyle10.Format = "N2";
-			this.cENDataGridViewNumericBoxColumn.DefaultCellStyle = dataGridViewCellStyle10;
-			this.cENDataGridViewNumericBoxColumn.HeaderText = "Цена";
-			this.cENDataGridViewNumericBoxColumn.Maximum = new decimal(new int[] {
+			this.cENDataGridViewNumericUpDownColumn.DefaultCellStyle = dataGridViewCellStyle10;
+			this.cENDataGridViewNumericUpDownColumn.HeaderText = "Цена";
+			this.cENDataGridViewNumericUpDownColumn.Maximum = new decimal(new int[] {
             1215752191,
             23,
             0,
             0});
-			this.cENDataGridViewNumericBoxColumn.MinimumWidth = 120;
-			this.cENDataGridViewNumericBoxColumn.Name = "cENDataGridViewNumericBoxColumn";
-			this.cENDataGridViewNumericBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.cENDataGridViewNumericBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.cENDataGridViewNumericBoxColumn.Width = 120;
+			this.cENDataGridViewNumericUpDownColumn.MinimumWidth = 120;
+			this.cENDataGridViewNumericUpDownColumn.Name = "cENDataGridViewNumericUpDownColumn";
+			this.cENDataGridViewNumericUpDownColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.cENDataGridViewNumericUpDownColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.cENDataGridViewNumericUpDownColumn.Width = 120;
 			// 
-			// sUMMADataGridViewNumericBoxColumn
+			// sUMMADataGridViewNumericUpDownColumn
 			// 
-			this.sUMMADataGridViewNumericBoxColumn.DataPropertyName = "SUMMA";
-			this.sUMMADataGridViewNumericBoxColumn.DecimalPlaces = 2;
+			this.sUMMADataGridViewNumericUpDownColumn.DataPropertyName = "SUMMA";
+			this.sUMMADataGridViewNumericUpDownColumn.DecimalPlaces = 2;
 			dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomRight;
 			dataGridViewCellStyle11.Format = "N2";
-			this.sUMMADataGridViewNumericBoxColumn.DefaultCellStyle = dataGridViewCellStyle11;
-			this.sUMMADataGridViewNumericBoxColumn.HeaderText = "Сумма";
-			this.sUMMADataGridViewNumericBoxColumn.Maximum = new decimal(new int[] {
+			this.sUMMADataGridViewNumericUpDownColumn.DefaultCellStyle = dataGridViewCellStyle11;
+			this.sUMMADataGridViewNumericUpDownColumn.HeaderText = "Сумма";
+			this.sUMMADataGridViewNumericUpDownColumn.Maximum = new decimal(new int[] {
             1215752191,
             23,
             0,
             0});
-			this.sUMMADataGridViewNumericBoxColumn.MinimumWidth = 120;
-			this.sUMMADataGridViewNumericBoxColumn.Name = "sUMMADataGridViewNumericBoxColumn";
-			this.sUMMADataGridViewNumericBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.sUMMADataGridViewNumericBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.sUMMADataGridViewNumericBoxColumn.Width = 120;
+			this.sUMMADataGridViewNumericUpDownColumn.MinimumWidth = 120;
+			this.sUMMADataGridViewNumericUpDownColumn.Name = "sUMMADataGridViewNumericUpDownColumn";
+			this.sUMMADataGridViewNumericUpDownColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.sUMMADataGridViewNumericUpDownColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.sUMMADataGridViewNumericUpDownColumn.Width = 120;
 			// 
 			// WorkEditTemplate
 			// 
@@ -944,9 +944,9 @@ namespace AccountingService {
 			this.rASHODWORKIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.rASHODIDDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.wORKIDDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-			this.kOLDataGridViewNumericBoxColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
-			this.cENDataGridViewNumericBoxColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
-			this.sUMMADataGridViewNumericBoxColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+			this.kOLDataGridViewNumericUpDownColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+			this.cENDataGridViewNumericUpDownColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+			this.sUMMADataGridViewNumericUpDownColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
 			tYPE_IDLabel = new System.Windows.Forms.Label();
 			tEMPLATE_IDLabel = new System.Windows.Forms.Label();
 			label3 = new System.Windows.Forms.Label();
@@ -1310,9 +1310,9 @@ namespace AccountingService {
             this.rASHODWORKIDDataGridViewTextBoxColumn,
             this.rASHODIDDataGridViewTextBoxColumn1,
             this.wORKIDDataGridViewComboBoxColumn,
-            this.kOLDataGridViewNumericBoxColumn,
-            this.cENDataGridViewNumericBoxColumn,
-            this.sUMMADataGridViewNumericBoxColumn});
+            this.kOLDataGridViewNumericUpDownColumn,
+            this.cENDataGridViewNumericUpDownColumn,
+            this.sUMMADataGridViewNumericUpDownColumn});
 			this.dgWork.DataSource = this.rASHODWORKBindingSource;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
@@ -1575,62 +1575,62 @@ namespace AccountingService {
 			this.wORKIDDataGridViewComboBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
 			this.wORKIDDataGridViewComboBoxColumn.ValueMember = "WORK_ID";
 			// 
-			// kOLDataGridViewNumericBoxColumn
+			// kOLDataGridViewNumericUpDownColumn
 			// 
-			this.kOLDataGridViewNumericBoxColumn.DataPropertyName = "KOL";
-			this.kOLDataGridViewNumericBoxColumn.DecimalPlaces = 3;
+			this.kOLDataGridViewNumericUpDownColumn.DataPropertyName = "KOL";
+			this.kOLDataGridViewNumericUpDownColumn.DecimalPlaces = 3;
 			dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomRight;
 			dataGridViewCellStyle9.Format = "N3";
-			this.kOLDataGridViewNumericBoxColumn.DefaultCellStyle = dataGridViewCellStyle9;
-			this.kOLDataGridViewNumericBoxColumn.HeaderText = "Количество";
-			this.kOLDataGridViewNumericBoxColumn.Maximum = new decimal(new int[] {
+			this.kOLDataGridViewNumericUpDownColumn.DefaultCellStyle = dataGridViewCellStyle9;
+			this.kOLDataGridViewNumericUpDownColumn.HeaderText = "Количество";
+			this.kOLDataGridViewNumericUpDownColumn.Maximum = new decimal(new int[] {
             1215752191,
             23,
             0,
             0});
-			this.kOLDataGridViewNumericBoxColumn.MinimumWidth = 120;
-			this.kOLDataGridViewNumericBoxColumn.Name = "kOLDataGridViewNumericBoxColumn";
-			this.kOLDataGridViewNumericBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.kOLDataGridViewNumericBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.kOLDataGridViewNumericBoxColumn.Width = 120;
+			this.kOLDataGridViewNumericUpDownColumn.MinimumWidth = 120;
+			this.kOLDataGridViewNumericUpDownColumn.Name = "kOLDataGridViewNumericUpDownColumn";
+			this.kOLDataGridViewNumericUpDownColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.kOLDataGridViewNumericUpDownColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.kOLDataGridViewNumericUpDownColumn.Width = 120;
 			// 
-			// cENDataGridViewNumericBoxColumn
+			// cENDataGridViewNumericUpDownColumn
 			// 
-			this.cENDataGridViewNumericBoxColumn.DataPropertyName = "CEN";
-			this.cENDataGridViewNumericBoxColumn.DecimalPlaces = 2;
+			this.cENDataGridViewNumericUpDownColumn.DataPropertyName = "CEN";
+			this.cENDataGridViewNumericUpDownColumn.DecimalPlaces = 2;
 			dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomRight;
 			dataGridViewCellStyle10.Format = "N2";
-			this.cENDataGridViewNumericBoxColumn.DefaultCellStyle = dataGridViewCellStyle10;
-			this.cENDataGridViewNumericBoxColumn.HeaderText = "Цена";
-			this.cENDataGridViewNumericBoxColumn.Maximum = new decimal(new int[] {
+			this.cENDataGridViewNumericUpDownColumn.DefaultCellStyle = dataGridViewCellStyle10;
+			this.cENDataGridViewNumericUpDownColumn.HeaderText = "Цена";
+			this.cENDataGridViewNumericUpDownColumn.Maximum = new decimal(new int[] {
             1215752191,
             23,
             0,
             0});
-			this.cENDataGridViewNumericBoxColumn.MinimumWidth = 120;
-			this.cENDataGridViewNumericBoxColumn.Name = "cENDataGridViewNumericBoxColumn";
-			this.cENDataGridViewNumericBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.cENDataGridViewNumericBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.cENDataGridViewNumericBoxColumn.Width = 120;
+			this.cENDataGridViewNumericUpDownColumn.MinimumWidth = 120;
+			this.cENDataGridViewNumericUpDownColumn.Name = "cENDataGridViewNumericUpDownColumn";
+			this.cENDataGridViewNumericUpDownColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.cENDataGridViewNumericUpDownColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.cENDataGridViewNumericUpDownColumn.Width = 120;
 			// 
-			// sUMMADataGridViewNumericBoxColumn
+			// sUMMADataGridViewNumericUpDownColumn
 			// 
-			this.sUMMADataGridViewNumericBoxColumn.DataPropertyName = "SUMMA";
-			this.sUMMADataGridViewNumericBoxColumn.DecimalPlaces = 2;
+			this.sUMMADataGridViewNumericUpDownColumn.DataPropertyName = "SUMMA";
+			this.sUMMADataGridViewNumericUpDownColumn.DecimalPlaces = 2;
 			dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.BottomRight;
 			dataGridViewCellStyle11.Format = "N2";
-			this.sUMMADataGridViewNumericBoxColumn.DefaultCellStyle = dataGridViewCellStyle11;
-			this.sUMMADataGridViewNumericBoxColumn.HeaderText = "Сумма";
-			this.sUMMADataGridViewNumericBoxColumn.Maximum = new decimal(new int[] {
+			this.sUMMADataGridViewNumericUpDownColumn.DefaultCellStyle = dataGridViewCellStyle11;
+			this.sUMMADataGridViewNumericUpDownColumn.HeaderText = "Сумма";
+			this.sUMMADataGridViewNumericUpDownColumn.Maximum = new decimal(new int[] {
             1215752191,
             23,
             0,
             0});
-			this.sUMMADataGridViewNumericBoxColumn.MinimumWidth = 120;
-			this.sUMMADataGridViewNumericBoxColumn.Name = "sUMMADataGridViewNumericBoxColumn";
-			this.sUMMADataGridViewNumericBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-			this.sUMMADataGridViewNumericBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.sUMMADataGridViewNumericBoxColumn.Width = 120;
+			this.sUMMADataGridViewNumericUpDownColumn.MinimumWidth = 120;
+			this.sUMMADataGridViewNumericUpDownColumn.Name = "sUMMADataGridViewNumericUpDownColumn";
+			this.sUMMADataGridViewNumericUpDownColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+			this.sUMMADataGridViewNumericUpDownColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+			this.sUMMADataGridViewNumericUpDownColumn.Width = 120;
 			// 
 			// WorkEditTemplate
 			// 
