@@ -322,7 +322,7 @@ namespace AccountingService.Tests
                 User.Pick(form, "cbxPostavshik", s.Postavshik);
                 Ui.Type(form, "nUMINVTextBox", "K-7");
                 User.AddLine(form, "dgKontract", "SVOISTVAPRODUCT_ID", s.Svt, "KOL", 8m);
-                User.Cell(form, "dgKontract", "dgKontrakt_CellValidated", "KOL");
+                User.Cell(form, "dgKontract", "dgKontract_CellValidated", "KOL");
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
             DataTable k = Db.Query("SELECT * FROM KONTRACT");
@@ -493,10 +493,10 @@ namespace AccountingService.Tests
                 User.Open(form);
                 DataRowView line = User.Line(form, "dgKontract", 0);
                 line["KOL"] = 6m;
-                User.Cell(form, "dgKontract", "dgKontrakt_CellValidated", "KOL");
+                User.Cell(form, "dgKontract", "dgKontract_CellValidated", "KOL");
                 Assert.Equal(75m, Convert.ToDecimal(line["SUMMA"]));
                 line["CEN"] = 20m;
-                User.Cell(form, "dgKontract", "dgKontrakt_CellValidated", "CEN");
+                User.Cell(form, "dgKontract", "dgKontract_CellValidated", "CEN");
                 Assert.Empty(User.Click(form, "butOk_Click").Texts);
             }
             Assert.Equal(120m, User.Dec("SELECT SUMMA FROM KONTRACTPRODUCT"));
