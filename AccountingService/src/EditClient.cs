@@ -47,22 +47,22 @@ namespace AccountingService
 
         private bool CheckClient(bool show)
         {
-            Boolean temp = true;
+            Boolean valid = true;
             String msg = "";
             if (this.tITLETextBox.Text.Trim() == "")
             {
                 this.tITLETextBox.BackColor = System.Drawing.Color.Yellow;
-                temp = false;
+                valid = false;
                 msg += "Поле 'Наименование' не может быть пустым!\r\n";
             }
             else
             {
                 this.tITLETextBox.BackColor = System.Drawing.Color.White;
             }
-            if (!temp)
+            if (!valid)
                 if (show)
                     MessageBox.Show(msg, "Возникли следующие ошибки!");
-            return temp;
+            return valid;
         }
 
         private void EditClient_FormClosing(object sender, FormClosingEventArgs e)

@@ -52,12 +52,12 @@ namespace AccountingService
 
         private bool CheckSvtProd(bool show)
         {
-            Boolean temp = true;
+            Boolean valid = true;
             String msg = "";
             if (this.pRODUCT_IDComboBox.SelectedValue == null)
             {
                 this.pRODUCT_IDComboBox.BackColor = System.Drawing.Color.Yellow;
-                temp = false;
+                valid = false;
                 msg += "Поле 'Материал' должно быть заполнено!\r\n";
             }
             else
@@ -67,17 +67,17 @@ namespace AccountingService
             if (this.eDIZM_IDComboBox.SelectedValue == null)
             {
                 this.eDIZM_IDComboBox.BackColor = System.Drawing.Color.Yellow;
-                temp = false;
+                valid = false;
                 msg += "Поле 'Ед. изм.' должно быть заполнено!\r\n";
             }
             else
             {
                 this.eDIZM_IDComboBox.BackColor = System.Drawing.Color.White;
             }
-            if (!temp)
+            if (!valid)
                 if (show)
                     MessageBox.Show(msg, "Возникли следующие ошибки!");
-            return temp;
+            return valid;
         }
 
         private void EditSvtProd_FormClosing(object sender, FormClosingEventArgs e)

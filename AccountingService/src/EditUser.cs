@@ -67,13 +67,13 @@ namespace AccountingService
 
         private bool CheckUser(bool show)
         {
-            Boolean temp = true;
+            Boolean valid = true;
             String msg = "";
             if (this.tITLETextBox.Text == "" || this.lOGINTextBox.Text == "")
             {
                 this.tITLETextBox.BackColor = System.Drawing.Color.Yellow;
                 this.lOGINTextBox.BackColor = System.Drawing.Color.Yellow;
-                temp = false;
+                valid = false;
                 msg += "Поля 'Пользователь' и 'Логин' не могут быть пустыми!\r\n";
             }
             else
@@ -85,7 +85,7 @@ namespace AccountingService
             {
                 pASSWORDTextBox.BackColor = System.Drawing.Color.Yellow;
                 txtConfirmPassword.BackColor = System.Drawing.Color.Yellow;
-                temp = false;
+                valid = false;
                 msg += "Поля 'Пароль' и 'Повтор пароля' должны совпадать и не могут быть пустыми!\r\n";
             }
             else
@@ -98,7 +98,7 @@ namespace AccountingService
                 if (!this.temp.isValidEmail(eMAILTextBox.Text))
                 {
                     eMAILTextBox.BackColor = System.Drawing.Color.Yellow;
-                    temp = false;
+                    valid = false;
                     msg += "Заполните 'E-Mail' корректно!\r\n";
                 }
                 else
@@ -106,10 +106,10 @@ namespace AccountingService
                     eMAILTextBox.BackColor = System.Drawing.Color.White;
                 }
             }
-            if (!temp)
+            if (!valid)
                 if (show)
                     MessageBox.Show(msg, "Возникли следующие ошибки!");
-            return temp;
+            return valid;
         }
 
         private void EditUser_FormClosing(object sender, FormClosingEventArgs e)
