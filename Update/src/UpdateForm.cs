@@ -13,10 +13,10 @@ namespace Update
         private string pathUPD = (Application.StartupPath + @"\UPDATE\");
         private string pathINS = (Application.StartupPath + @"\");
 
-        private int files = 0;
-        private string[] ar;
+        private int fileIndex = 0;
+        private string[] updateFiles;
 
-        WebClient down;
+        WebClient webClient;
 
         public UpdateForm()
         {
@@ -26,8 +26,8 @@ namespace Update
         private void UpdateForm_Load(object sender, EventArgs e)
         {
             tmr.Enabled = true;
-            down = new WebClient();
-            ar = new string[]{
+            webClient = new WebClient();
+            updateFiles = new string[]{
 "AccINserv.exe",
 "Reports.dll",
 "Reports\\JurnalVed.frx",
@@ -51,8 +51,8 @@ namespace Update
 "Reports\\VolumeClient.frx",
 "Reports\\VolumeMaket.frx",
 "Reports\\VolumePodrazd.frx"};
-            down.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadFileCompletedNow);
-            down.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressCallback);
+            webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadFileCompletedCallback);
+            webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressCallback);
             DirectoryInfo info = new DirectoryInfo(pathUPD);
             if (!info.Exists) info.Create();
             info = new DirectoryInfo(pathUPD + @"Reports");
@@ -71,29 +71,29 @@ namespace Update
             try
             {
                 tmr.Enabled = false;
-                bool flg = false;
+                bool needUpdate = false;
                 DateTime dts = DateTime.Now;    //Текущая дата
-                FileInfo i = new FileInfo(Application.StartupPath + "\\sysupdate.sys");
-                if (!i.Exists)
+                FileInfo dateFile = new FileInfo(Application.StartupPath + "\\sysupdate.sys");
+                if (!dateFile.Exists)
                 {
-                    FileStream f = i.OpenWrite();
+                    FileStream f = dateFile.OpenWrite();
                     StreamWriter sw = new StreamWriter(f);
                     // No date yet: InstallUpdate writes it once an update has succeeded.
                     sw.WriteLine();
                     sw.Close();
                     f.Close();
-                    i.Refresh(); // Mono keeps the "missing" state read by i.Exists and would throw here
-                    i.Attributes = FileAttributes.Hidden;
-                    flg = true;
+                    dateFile.Refresh(); // Mono keeps the "missing" state read by dateFile.Exists and would throw here
+                    dateFile.Attributes = FileAttributes.Hidden;
+                    needUpdate = true;
                 }
                 else
                 {
-                    StreamReader re = i.OpenText();
+                    StreamReader re = dateFile.OpenText();
                     string s = re.ReadLine();
-                    if (s != dts.ToShortDateString()) flg = true;
+                    if (s != dts.ToShortDateString()) needUpdate = true;
                     re.Close();
                 }
-                if (flg) FileUpdate();
+                if (needUpdate) FileUpdate();
                 else
                 {
                     Process p = new Process();
@@ -113,11 +113,11 @@ namespace Update
         {
             try
             {
-                Uri res = new Uri(pathURL + ar[files].Replace("\\", "/"));
+                Uri res = new Uri(pathURL + updateFiles[fileIndex].Replace("\\", "/"));
                 // Only HTTPS, whose server certificate is checked, keeps the files from being
                 // changed on the way.
                 if (res.Scheme != Uri.UriSchemeHttps) throw new WebException("Обновление загружается только по защищенному протоколу HTTPS!");
-                down.DownloadFileAsync(res, pathUPD + ar[files]);
+                webClient.DownloadFileAsync(res, pathUPD + updateFiles[fileIndex]);
             }
             catch(Exception exc)
             {
@@ -137,12 +137,12 @@ namespace Update
             prg.Value = e.ProgressPercentage;
         }
 
-        private void DownloadFileCompletedNow(object sender, AsyncCompletedEventArgs e)
+        private void DownloadFileCompletedCallback(object sender, AsyncCompletedEventArgs e)
         {
             if (!e.Cancelled && (e.Error == null))
             {
-                files++;
-                if (files < ar.Length) FileUpdate();
+                fileIndex++;
+                if (fileIndex < updateFiles.Length) FileUpdate();
                 else InstallUpdate();
             }
             else
@@ -157,12 +157,12 @@ namespace Update
             try
             {
                 DateTime dts = DateTime.Now;    //Текущая дата
-                for (int n = 0; n < ar.Length; n++) {
-                    System.IO.File.Copy(pathUPD + ar[n], pathINS + ar[n], true);
-                    System.IO.File.Delete(pathUPD + ar[n]);
+                for (int n = 0; n < updateFiles.Length; n++) {
+                    System.IO.File.Copy(pathUPD + updateFiles[n], pathINS + updateFiles[n], true);
+                    System.IO.File.Delete(pathUPD + updateFiles[n]);
                 }
-                FileInfo i = new FileInfo(Application.StartupPath + "\\sysupdate.sys");
-                FileStream f = i.OpenWrite();
+                FileInfo dateFile = new FileInfo(Application.StartupPath + "\\sysupdate.sys");
+                FileStream f = dateFile.OpenWrite();
                 StreamWriter sw = new StreamWriter(f);
                 sw.WriteLine(dts.ToShortDateString());
                 sw.Close();
