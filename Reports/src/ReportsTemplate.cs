@@ -268,9 +268,8 @@ namespace AccountingService
 			da.SelectCommand.CommandText += " ORDER BY pr.TITLE";
 			da.Fill(table);
 
-            // This local variable hides the post field. The Fill call below therefore names
-            // this.post explicitly as its target.
-            SqlCeDataAdapter post = new SqlCeDataAdapter(
+            // Second query: the totals per supplier, filled into the post field.
+            SqlCeDataAdapter daPost = new SqlCeDataAdapter(
                 "SELECT p.DT, (pos.TITLE) AS POSTNM, SUM(pp.SUMMA) AS SUMMA" +
                 "                                                            FROM PRIHOD p" +
                 "	                                                            INNER JOIN PRIHODPRODUCT pp " +
@@ -281,24 +280,24 @@ namespace AccountingService
 
             // The filters must stay identical to the first query so that supplier totals agree
             // with the product lines.
-            post.SelectCommand.Parameters.AddWithValue("@dtBeg", new DateTime(dtThis.Year, dtThis.Month, 1));
-            post.SelectCommand.Parameters.AddWithValue("@dtEnd", new DateTime(dtThis.AddMonths(1).Year, dtThis.AddMonths(1).Month, 1));
+            daPost.SelectCommand.Parameters.AddWithValue("@dtBeg", new DateTime(dtThis.Year, dtThis.Month, 1));
+            daPost.SelectCommand.Parameters.AddWithValue("@dtEnd", new DateTime(dtThis.AddMonths(1).Year, dtThis.AddMonths(1).Month, 1));
 
             if (org != null)
             {
-                post.SelectCommand.Parameters.AddWithValue("@ORG_ID", org);
-                post.SelectCommand.CommandText += " AND p.ORG_ID = @ORG_ID";
+                daPost.SelectCommand.Parameters.AddWithValue("@ORG_ID", org);
+                daPost.SelectCommand.CommandText += " AND p.ORG_ID = @ORG_ID";
             }
 
             if (postavshik != null)
             {
-                post.SelectCommand.Parameters.AddWithValue("@POSTAVSHIK_ID", postavshik);
-                post.SelectCommand.CommandText += " AND p.POSTAVSHIK_ID = @POSTAVSHIK_ID";
+                daPost.SelectCommand.Parameters.AddWithValue("@POSTAVSHIK_ID", postavshik);
+                daPost.SelectCommand.CommandText += " AND p.POSTAVSHIK_ID = @POSTAVSHIK_ID";
             }
 
-            post.SelectCommand.CommandText += " GROUP BY p.DT, pos.TITLE ";
-            post.SelectCommand.CommandText += " ORDER BY pos.TITLE";
-            post.Fill(this.post);
+            daPost.SelectCommand.CommandText += " GROUP BY p.DT, pos.TITLE ";
+            daPost.SelectCommand.CommandText += " ORDER BY pos.TITLE";
+            daPost.Fill(this.post);
 			
 			if(table.Rows.Count > 0)
 			{

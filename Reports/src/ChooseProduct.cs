@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlServerCe;
@@ -11,7 +10,7 @@ namespace AccountingService
     public class ChooseProduct : Form
     {
         private IContainer components;
-        private Panel pnlCopyDT;
+        private Panel pnlProduct;
         private Label lbProduct;
         public ComboBox cbxProduct;
         private Panel pnlDown;
@@ -34,7 +33,7 @@ namespace AccountingService
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ChooseProduct));
-            this.pnlCopyDT = new Panel();
+            this.pnlProduct = new Panel();
             this.lbProduct = new Label();
             this.cbxProduct = new ComboBox();
             this.ds = new DataSet();
@@ -44,26 +43,26 @@ namespace AccountingService
             this.pnlDown = new Panel();
             this.Cancel = new Button();
             this.butOk = new Button();
-            this.pnlCopyDT.SuspendLayout();
+            this.pnlProduct.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.ds).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.SVOISTVAPRODUCT).BeginInit();
             this.pnlDown.SuspendLayout();
             this.SuspendLayout();
-            this.pnlCopyDT.BorderStyle = BorderStyle.FixedSingle;
-            this.pnlCopyDT.Controls.Add((Control)this.lbProduct);
-            this.pnlCopyDT.Controls.Add((Control)this.cbxProduct);
-            this.pnlCopyDT.Dock = DockStyle.Fill;
-            this.pnlCopyDT.Location = new Point(0, 0);
-            this.pnlCopyDT.Name = "pnlCopyDT";
-            this.pnlCopyDT.Size = new Size(398, 47);
-            this.pnlCopyDT.TabIndex = 0;
+            this.pnlProduct.BorderStyle = BorderStyle.FixedSingle;
+            this.pnlProduct.Controls.Add(this.lbProduct);
+            this.pnlProduct.Controls.Add(this.cbxProduct);
+            this.pnlProduct.Dock = DockStyle.Fill;
+            this.pnlProduct.Location = new Point(0, 0);
+            this.pnlProduct.Name = "pnlProduct";
+            this.pnlProduct.Size = new Size(398, 47);
+            this.pnlProduct.TabIndex = 0;
             this.lbProduct.AutoSize = true;
             this.lbProduct.Location = new Point(11, 15);
             this.lbProduct.Name = "lbProduct";
             this.lbProduct.Size = new Size(66, 14);
             this.lbProduct.TabIndex = 3;
             this.lbProduct.Text = "Материал:";
-            this.cbxProduct.DataSource = (object)this.SVOISTVAPRODUCT;
+            this.cbxProduct.DataSource = this.SVOISTVAPRODUCT;
             this.cbxProduct.DisplayMember = "TITLE";
             this.cbxProduct.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbxProduct.Font = new Font("Tahoma", 10f);
@@ -88,8 +87,8 @@ namespace AccountingService
             this.SVOISTVAPRODUCT_SVOISTVAPRODUCT_ID.DataType = typeof(int);
             this.SVOISTVAPRODUCT_TITLE.ColumnName = "TITLE";
             this.pnlDown.BorderStyle = BorderStyle.FixedSingle;
-            this.pnlDown.Controls.Add((Control)this.Cancel);
-            this.pnlDown.Controls.Add((Control)this.butOk);
+            this.pnlDown.Controls.Add(this.Cancel);
+            this.pnlDown.Controls.Add(this.butOk);
             this.pnlDown.Dock = DockStyle.Bottom;
             this.pnlDown.Location = new Point(0, 47);
             this.pnlDown.Name = "pnlDown";
@@ -98,7 +97,7 @@ namespace AccountingService
             this.Cancel.BackColor = Color.White;
             this.Cancel.DialogResult = DialogResult.Cancel;
             this.Cancel.Dock = DockStyle.Right;
-            this.Cancel.Image = (Image)AccountingService.Properties.Resources.cancel;
+            this.Cancel.Image = AccountingService.Properties.Resources.cancel;
             this.Cancel.ImageAlign = ContentAlignment.MiddleLeft;
             this.Cancel.Location = new Point(256, 0);
             this.Cancel.Margin = new Padding(3, 4, 3, 4);
@@ -110,7 +109,7 @@ namespace AccountingService
             this.butOk.BackColor = Color.White;
             this.butOk.DialogResult = DialogResult.OK;
             this.butOk.Dock = DockStyle.Left;
-            this.butOk.Image = (Image)AccountingService.Properties.Resources.ok;
+            this.butOk.Image = AccountingService.Properties.Resources.ok;
             this.butOk.ImageAlign = ContentAlignment.MiddleLeft;
             this.butOk.Location = new Point(0, 0);
             this.butOk.Margin = new Padding(3, 4, 3, 4);
@@ -123,8 +122,8 @@ namespace AccountingService
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.AliceBlue;
             this.ClientSize = new Size(398, 81);
-            this.Controls.Add((Control)this.pnlCopyDT);
-            this.Controls.Add((Control)this.pnlDown);
+            this.Controls.Add(this.pnlProduct);
+            this.Controls.Add(this.pnlDown);
             this.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
@@ -133,8 +132,8 @@ namespace AccountingService
             this.Text = "Выбор материала";
             this.FormClosing += new FormClosingEventHandler(this.ChooseProduct_FormClosing);
             this.Load += new EventHandler(this.ChooseProduct_Load);
-            this.pnlCopyDT.ResumeLayout(false);
-            this.pnlCopyDT.PerformLayout();
+            this.pnlProduct.ResumeLayout(false);
+            this.pnlProduct.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)this.ds).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.SVOISTVAPRODUCT).EndInit();
             this.pnlDown.ResumeLayout(false);
@@ -154,7 +153,7 @@ namespace AccountingService
             this.SVOISTVAPRODUCT.Clear();
             // Left join keeps rows whose product is missing, so TITLE can be null for some
             // entries.
-            new SqlCeDataAdapter("SELECT sp.SVOISTVAPRODUCT_ID, p.TITLE FROM SVOISTVAPRODUCT sp\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tleft join PRODUCT p on p.PRODUCT_ID = sp.PRODUCT_ID\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tORDER BY p.TITLE", this.DBConString).Fill((DataTable)this.SVOISTVAPRODUCT);
+            new SqlCeDataAdapter("SELECT sp.SVOISTVAPRODUCT_ID, p.TITLE FROM SVOISTVAPRODUCT sp\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tleft join PRODUCT p on p.PRODUCT_ID = sp.PRODUCT_ID\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tORDER BY p.TITLE", this.DBConString).Fill(this.SVOISTVAPRODUCT);
             // Clears the selection so the list opens empty; without this the first sorted row
             // would be preselected and OK would pass the check.
             this.cbxProduct.SelectedIndex = -1;
@@ -167,7 +166,7 @@ namespace AccountingService
             // check.
             if (!this.choose || this.DialogResult != DialogResult.OK || this.cbxProduct.SelectedIndex != -1)
                 return;
-            int num = (int)MessageBox.Show("Не выбран матерал!", "Внимание!");
+            MessageBox.Show("Не выбран матерал!", "Внимание!");
             e.Cancel = true;
         }
     }
