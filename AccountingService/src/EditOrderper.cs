@@ -129,17 +129,17 @@ namespace AccountingService
 
         private void butDown_Click(object sender, EventArgs e)
         {
-            // The last neighbour has nothing below it to swap with.
+            // The last row has nothing below it to swap with.
             if (tEMPLATEPERBindingSource.Current != null && tEMPLATEPERBindingSource.Position != tEMPLATEPERBindingSource.Count - 1)
             {
                 Object nomer = null;
-                // Steps forward to read the next neighbour, then back so the selected neighbour stays current.
+                // Steps forward to read the next row, then back so the selected row stays current.
                 tEMPLATEPERBindingSource.MoveNext();
                 DataRowView neighbour = (DataRowView)tEMPLATEPERBindingSource.Current;
                 tEMPLATEPERBindingSource.MovePrevious();
                 DataRowView selected = (DataRowView)tEMPLATEPERBindingSource.Current;
                 // Rows are only swapped within one service type. The list is sorted by TYPE_ID,
-                // NOMER, so exchanging NOMER is what moves a neighbour. For example, NOMER 1 and 2
+                // NOMER, so exchanging NOMER is what moves a row. For example, NOMER 1 and 2
                 // become 2 and 1.
                 if (selected["TYPE_ID"].ToString() == neighbour["TYPE_ID"].ToString())
                 {
@@ -153,7 +153,7 @@ namespace AccountingService
 
         private void butUp_Click(object sender, EventArgs e)
         {
-            // The first neighbour has nothing above it to swap with.
+            // The first row has nothing above it to swap with.
             if (tEMPLATEPERBindingSource.Current != null && tEMPLATEPERBindingSource.Position != 0)
             {
                 Object nomer = null;
